@@ -1,4 +1,8 @@
 using System.Reflection;
+using Xunit;
+
+// The forms and ClsQuran's shared state are used by one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace proQuran.Tests
 {

@@ -4,7 +4,6 @@ using Xunit;
 
 namespace proQuran.Tests
 {
-    [Collection("forms")]
     public class ZakatTests
     {
         static void Enter(FrmZakat f, string box, string value)

@@ -333,7 +333,7 @@ namespace proQuran
 
         // _________________________________________________________________________________________________
         // SPEAKER
-        public void reader_Speak(string pTxt, string pCul, Button pBtn, bool pSync)
+        public void reader_Speak(string pTxt, string pCul, Button pBtn, bool pSync = false)
         {
             if (reader != null)
             {

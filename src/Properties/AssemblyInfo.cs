@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+// The tests use ClsQuran and the other internal classes.
+[assembly: InternalsVisibleTo("proQuran.Tests")]

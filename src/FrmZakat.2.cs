@@ -15,7 +15,9 @@ namespace proQuran {
 
         public FrmZakat(bool pTM) {
             InitializeComponent();
+            Icon = Properties.Resources.Quran;
             TopMost = pTM;
+            ClsQuran.GbZC = true;
             foreach (TextBox tb in tlpZakat.Controls.OfType<TextBox>()) txtBoxes[Convert.ToInt32(tb.Tag)] = tb;
             // The values are static, so a reopened calculator shows the last ones.
             for (int t = 1; t < txtBoxes.Length; t++) {
@@ -25,7 +27,7 @@ namespace proQuran {
             }
         }
 
-        private static string ZakatFile => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Zakat.txt");
+        private static string ZakatFile => Path.Combine(ClsQuran.GsDataPath, "Zakat.txt");
 
         private void txt_Enter(object sender, EventArgs e) {
             ((TextBox)sender).SelectAll();
@@ -106,6 +108,7 @@ namespace proQuran {
         }
 
         private void FrmZakat_FormClosing(object sender, FormClosingEventArgs e) {
+            ClsQuran.GbZC = false;
         }
         struct ValueScope {
             public string sbZ;

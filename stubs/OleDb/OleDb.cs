@@ -32,7 +32,8 @@ namespace System.Data.OleDb
             object file;
             new DbConnectionStringBuilder { ConnectionString = ConnectionString }.TryGetValue("Data Source", out file);
             if (string.IsNullOrEmpty(file as string)) { throw new InvalidOperationException("The ConnectionString property has not been initialized."); }
-            Sqlite = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = (string)file, FailIfMissing = true }.ToString());
+            // Without a disk flush per statement: Jet too commits implicit transactions lazily.
+            Sqlite = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = (string)file, FailIfMissing = true, SyncMode = SynchronizationModes.Off }.ToString());
             Sqlite.Open();
         }
 
@@ -226,7 +227,7 @@ namespace System.Data.OleDb
                 int after = Significant(tokens, i, 1);
                 string token = tokens[i], word = token.ToUpperInvariant(), previous = Word(tokens, Significant(tokens, i, -1)), next = Word(tokens, after);
                 if (token == ";" && next != null) { throw new InvalidOperationException("Characters found after end of SQL statement."); }
-                if (token.StartsWith("\"")) { token = "'" + token.Substring(1, token.Length - 2).Replace("\"\"", "\"").Replace("'", "''") + "'"; }
+                if (token.Length > 1 && token.StartsWith("\"") && token.EndsWith("\"")) { token = "'" + token.Substring(1, token.Length - 2).Replace("\"\"", "\"").Replace("'", "''") + "'"; }
                 if (token.StartsWith("'") && Array.IndexOf(Compare, previous) >= 0) { token += " COLLATE NOCASE"; }
                 else if (word == "TRUE") { token = "-1"; }
                 else if (word == "FALSE") { token = "0"; }

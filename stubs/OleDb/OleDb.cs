@@ -254,7 +254,7 @@ namespace System.Data.OleDb
             return -1;
         }
 
-        /// <summary>The token at i in upper case, a literal as written with single quotes; null for -1.</summary>
+        /// <summary>The token at i in upper case, any text literal as a single quote; null for -1.</summary>
         private static string Word(List<string> tokens, int i)
         {
             if (i < 0) { return null; }

@@ -309,12 +309,19 @@ namespace proQuran
         }
 
         /// <summary>
-        /// Compacts an Access file in place. A file that is open (by this program or another) is
-        /// refused with "DB is open for use" in GsDBmsg.
+        /// Compacts pSrcFile into pDstFile (the same file, as the program calls it). A file that is
+        /// open, here or elsewhere, is refused with "DB is open for use" in GsDBmsg. pEngine names
+        /// the DAO engine of Windows, which cannot be made here: the database engine's stand-in
+        /// compacts. The program's files have no password (pSrcPwd, pDstPwd). Failures throw.
         /// </summary>
         public static bool GmtdCompactDB(string pSrcFile, string pDstFile, string pSrcPwd, string pDstPwd, string pEngine)
         {
             if (GmtdIsFileInUse(pSrcFile)) return false;
+            string sTmp = pDstFile + ".compact";
+            File.Delete(sTmp);
+            OleDbConnection.CompactDatabase(pSrcFile, sTmp);
+            File.Copy(sTmp, pDstFile, true);
+            File.Delete(sTmp);
             GsDBmsg = " " + Path.GetFileName(pDstFile) + " compacted";
             return true;
         }

@@ -42,6 +42,9 @@ namespace System.Data.OleDb
         /// <summary>Closes the connection, which can be opened again, as Jet's can.</summary>
         public void Dispose() { Close(); }
 
+        /// <summary>Stands in for DAO's DBEngine.CompactDatabase: writes a compacted copy of src to dst, which must not exist.</summary>
+        public static void CompactDatabase(string src, string dst) { using (SqliteConnection db = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = src, FailIfMissing = true }.ToString())) using (SqliteCommand command = new SqliteCommand("VACUUM INTO ?;", db)) { db.Open(); command.Parameters.Add(new SqliteParameter { Value = dst }); command.ExecuteNonQuery(); } }
+
         /// <summary>
         /// The "Tables" collection: one row per user table with TABLE_NAME and TABLE_TYPE "TABLE".
         /// Restrictions as OleDb's: [2] a table name (case-insensitive), [3] a table type.

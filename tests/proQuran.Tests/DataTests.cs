@@ -160,9 +160,9 @@ namespace proQuran.Tests
         [Fact]
         public void AnOpenFileIsNotCompactedAndReopensAfterDispose()
         {
-            // As FrmImport does with a new recitation file (target 9).
+            // As FrmImport empties a recitation file (target 9), then Tools > Compact DB.
             string sFile = Path.Combine(data.Folder, "Rct_Test.mdb");
-            File.Copy(Path.Combine(data.Folder, "OnDemand.mdb"), sFile, true);
+            File.Copy(Path.Combine(data.Folder, "Rct_Sample.mdb"), sFile, true);
             Assert.True(ClsQuran.GmtdOpenDB(sFile, 9));
             Assert.Equal(sFile, ClsQuran.GsaFilesOpen[9]);
             Assert.Equal(6237, ClsQuran.GmtdWriteImpo("UPDATE [Recitation] SET [ayatAudio] = null;"));
@@ -171,8 +171,11 @@ namespace proQuran.Tests
             Assert.Contains("DB is open for use", ClsQuran.GsDBmsg);
             ClsQuran.GconnImpo.Close();
             ClsQuran.GconnImpo.Dispose();
+            long lSize = new FileInfo(sFile).Length;
             Assert.True(ClsQuran.GmtdCompactDB(sFile, sFile, ClsQuran.GsDBpwd, ClsQuran.GsDBpwd, "DAO.DBEngine.120"), ClsQuran.GsDBmsg);
+            Assert.True(new FileInfo(sFile).Length < lSize);
             Assert.True(ClsQuran.GmtdOpenDB(sFile, 9));
+            Assert.True(ClsQuran.GmtdTableExists(ClsQuran.GconnImpo, "Recitation"));
             ClsQuran.GconnImpo.Close();
 
             Assert.False(ClsQuran.GmtdOpenDB("Rct_Missing", 9));

@@ -1,0 +1,179 @@
+// Stand-in for System.Speech (Windows SAPI), which Mono lacks: the members ClsAudio calls.
+// Text is handed to espeak-ng, which writes the sound to a WAV file in the temporary folder
+// (there is no sound device); speaking lasts as long as that sound, and pauses hold it.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading;
+
+namespace System.Speech.Recognition { }
+namespace System.Speech.AudioFormat { }
+
+namespace System.Speech.Synthesis
+{
+    public enum SynthesizerState { Ready, Speaking, Paused }
+
+    public class SpeakCompletedEventArgs : EventArgs { }
+
+    public class PromptBuilder
+    {
+        internal CultureInfo Culture;
+        internal StringBuilder Text = new StringBuilder();
+
+        public void StartVoice(CultureInfo culture) { Culture = culture; }
+        public void AppendText(string textToSpeak) { Text.Append(textToSpeak); }
+        public void EndVoice() { }
+    }
+
+    public class SpeechSynthesizer : IDisposable
+    {
+        static readonly string SoundFile = Path.Combine(Path.GetTempPath(), "Speech.wav");
+        static List<string[]> voices;
+
+        readonly SynchronizationContext context;
+        readonly object speaking = new object();
+        string voice;
+        Process espeak;
+        bool disposed;
+
+        public SynthesizerState State { get; private set; }
+        public event EventHandler<SpeakCompletedEventArgs> SpeakCompleted;
+
+        public SpeechSynthesizer()
+        {
+            // Events go back to the creating thread, as the real synthesizer posts them.
+            context = SynchronizationContext.Current ?? new SynchronizationContext();
+        }
+
+        // espeak-ng's voices as { language, name, file }.
+        static List<string[]> Voices
+        {
+            get
+            {
+                if (voices == null)
+                {
+                    voices = new List<string[]>();
+                    try
+                    {
+                        using (Process p = Process.Start(new ProcessStartInfo("espeak-ng", "--voices")
+                            { UseShellExecute = false, RedirectStandardOutput = true }))
+                        {
+                            foreach (string line in p.StandardOutput.ReadToEnd().Split('\n').Skip(1))
+                            {
+                                string[] cols = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                                if (cols.Length >= 5)
+                                    voices.Add(new[] { cols[1], cols[3], cols[4] });
+                            }
+                            p.WaitForExit();
+                        }
+                    }
+                    catch { }
+                }
+                return voices;
+            }
+        }
+
+        public void SetOutputToDefaultAudioDevice() { }
+
+        public void SelectVoice(string name)
+        {
+            string[] found = Voices.FirstOrDefault(v => v[1].Equals(name, StringComparison.OrdinalIgnoreCase)
+                || v[2].Equals(name, StringComparison.OrdinalIgnoreCase));
+            if (found == null)
+                throw new ArgumentException("Cannot set voice. No matching voice is installed or the voice was disabled.", "name");
+            voice = found[2];
+        }
+
+        public void Speak(string textToSpeak) { Run(textToSpeak, null); Completed(); }
+        public void Speak(PromptBuilder promptBuilder) { Run(promptBuilder.Text.ToString(), promptBuilder.Culture); Completed(); }
+
+        public void SpeakAsync(string textToSpeak) { Start(textToSpeak, null); }
+        public void SpeakAsync(PromptBuilder promptBuilder) { Start(promptBuilder.Text.ToString(), promptBuilder.Culture); }
+
+        public void Pause()
+        {
+            if (State == SynthesizerState.Speaking)
+                State = SynthesizerState.Paused;
+        }
+
+        public void Resume()
+        {
+            if (State == SynthesizerState.Paused)
+                State = SynthesizerState.Speaking;
+        }
+
+        public void Dispose()
+        {
+            disposed = true;
+            State = SynthesizerState.Ready;
+            try { espeak.Kill(); }
+            catch { }
+        }
+
+        void Start(string text, CultureInfo culture)
+        {
+            if (disposed)
+                throw new ObjectDisposedException(GetType().Name);
+            State = SynthesizerState.Speaking;
+            new Thread(() =>
+            {
+                Run(text, culture);
+                if (!disposed)
+                    context.Post(_ => Completed(), null);
+            }) { IsBackground = true }.Start();
+        }
+
+        void Completed()
+        {
+            if (disposed)
+                return;
+            State = SynthesizerState.Ready;
+            SpeakCompleted?.Invoke(this, new SpeakCompletedEventArgs());
+        }
+
+        // Writes the spoken text to the sound file, then lasts as long as that sound while not
+        // paused.
+        void Run(string text, CultureInfo culture)
+        {
+            if (disposed)
+                throw new ObjectDisposedException(GetType().Name);
+            lock (speaking)
+            {
+                State = SynthesizerState.Speaking;
+                string v = voice;
+                if (v == null && culture != null)
+                    v = Voices.Where(x => x[0] == culture.Name.ToLowerInvariant() || x[0] == culture.TwoLetterISOLanguageName)
+                        .Select(x => x[2]).FirstOrDefault();
+                double seconds = 0;
+                try
+                {
+                    var info = new ProcessStartInfo("espeak-ng", (v == null ? "" : "-v " + v + " ") + "--stdin -w \"" + SoundFile + "\"")
+                        { UseShellExecute = false, RedirectStandardInput = true };
+                    using (espeak = Process.Start(info))
+                    {
+                        byte[] bytes = Encoding.UTF8.GetBytes(text);
+                        espeak.StandardInput.BaseStream.Write(bytes, 0, bytes.Length);
+                        espeak.StandardInput.Close();
+                        espeak.WaitForExit();
+                    }
+                    using (var r = new BinaryReader(File.OpenRead(SoundFile)))
+                    {
+                        r.BaseStream.Position = 28;
+                        seconds = (r.BaseStream.Length - 44) / (double)r.ReadInt32();
+                    }
+                }
+                catch { }
+                var clock = Stopwatch.StartNew();
+                while (!disposed && clock.Elapsed.TotalSeconds < seconds)
+                {
+                    Thread.Sleep(20);
+                    if (State == SynthesizerState.Paused) clock.Stop(); else clock.Start();
+                }
+            }
+        }
+    }
+}

@@ -783,6 +783,8 @@ namespace proQuran
                     return;
                 }
             }
+            // Mono has no unmanaged activation and throws this: the export goes on to the Word stand-in.
+            catch (NotImplementedException) { }
             catch (Exception exc)
             {
                 GmtdTMmsg(this, exc.Message, "PDF/XPS Export", 5000);

@@ -1,8 +1,9 @@
-// Stand-in for System.Speech (Windows SAPI), which Mono lacks: the members ClsAudio calls.
+// Stand-in for System.Speech (Windows SAPI), which Mono lacks: the members ClsAudio and ClsQuran call.
 // Text is handed to espeak-ng, which writes the sound to a WAV file in the temporary folder
 // (there is no sound device); speaking lasts as long as that sound, and pauses hold it.
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
@@ -18,6 +19,18 @@ namespace System.Speech.Synthesis
     public enum SynthesizerState { Ready, Speaking, Paused }
 
     public class SpeakCompletedEventArgs : EventArgs { }
+
+    public class VoiceInfo
+    {
+        public string Name { get; internal set; }
+        public CultureInfo Culture { get; internal set; }
+    }
+
+    public class InstalledVoice
+    {
+        public bool Enabled { get; internal set; }
+        public VoiceInfo VoiceInfo { get; internal set; }
+    }
 
     public class PromptBuilder
     {
@@ -75,6 +88,19 @@ namespace System.Speech.Synthesis
                 }
                 return voices;
             }
+        }
+
+        // espeak-ng's voices for a culture: those of its own name first, then those of its language.
+        static IEnumerable<string[]> Matching(CultureInfo culture)
+        {
+            return Voices.Where(v => v[0] == culture.Name.ToLowerInvariant())
+                .Concat(Voices.Where(v => v[0] == culture.TwoLetterISOLanguageName));
+        }
+
+        public ReadOnlyCollection<InstalledVoice> GetInstalledVoices(CultureInfo culture)
+        {
+            return Matching(culture).Select(v => new InstalledVoice
+                { Enabled = true, VoiceInfo = new VoiceInfo { Name = v[1], Culture = new CultureInfo(v[0]) } }).ToList().AsReadOnly();
         }
 
         public void SetOutputToDefaultAudioDevice() { }
@@ -146,8 +172,7 @@ namespace System.Speech.Synthesis
                 State = SynthesizerState.Speaking;
                 string v = voice;
                 if (v == null && culture != null)
-                    v = Voices.Where(x => x[0] == culture.Name.ToLowerInvariant() || x[0] == culture.TwoLetterISOLanguageName)
-                        .Select(x => x[2]).FirstOrDefault();
+                    v = Matching(culture).Select(x => x[2]).FirstOrDefault();
                 double seconds = 0;
                 try
                 {

@@ -114,11 +114,11 @@ namespace System.Speech.Synthesis
             voice = found[2];
         }
 
-        public void Speak(string textToSpeak) { Run(textToSpeak, null); Completed(); }
-        public void Speak(PromptBuilder promptBuilder) { Run(promptBuilder.Text.ToString(), promptBuilder.Culture); Completed(); }
+        public void Speak(string textToSpeak) { Speak(textToSpeak, null, false); }
+        public void Speak(PromptBuilder promptBuilder) { Speak(promptBuilder.Text.ToString(), promptBuilder.Culture, false); }
 
-        public void SpeakAsync(string textToSpeak) { Start(textToSpeak, null); }
-        public void SpeakAsync(PromptBuilder promptBuilder) { Start(promptBuilder.Text.ToString(), promptBuilder.Culture); }
+        public void SpeakAsync(string textToSpeak) { Speak(textToSpeak, null, true); }
+        public void SpeakAsync(PromptBuilder promptBuilder) { Speak(promptBuilder.Text.ToString(), promptBuilder.Culture, true); }
 
         public void Pause()
         {
@@ -140,11 +140,19 @@ namespace System.Speech.Synthesis
             catch { }
         }
 
-        void Start(string text, CultureInfo culture)
+        // Asynchronous speech ends on a thread of its own and raises SpeakCompleted on the creating
+        // thread; synchronous speech ends before it returns.
+        void Speak(string text, CultureInfo culture, bool async)
         {
             if (disposed)
                 throw new ObjectDisposedException(GetType().Name);
             State = SynthesizerState.Speaking;
+            if (!async)
+            {
+                Run(text, culture);
+                Completed();
+                return;
+            }
             new Thread(() =>
             {
                 Run(text, culture);
@@ -165,11 +173,8 @@ namespace System.Speech.Synthesis
         // paused.
         void Run(string text, CultureInfo culture)
         {
-            if (disposed)
-                throw new ObjectDisposedException(GetType().Name);
             lock (speaking)
             {
-                State = SynthesizerState.Speaking;
                 string v = voice;
                 if (v == null && culture != null)
                     v = Matching(culture).Select(x => x[2]).FirstOrDefault();

@@ -1,0 +1,54 @@
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+
+namespace proQuran.src
+{
+    /// <summary>
+    /// Prints plain text in one font and colour, after the print dialog, page by page within the
+    /// page's margins.
+    /// </summary>
+    internal class ClsPrint
+    {
+        private readonly PrintDocument LpdDoc = new PrintDocument();
+        private readonly string LsText;
+        private readonly Font LfFont;
+        private readonly Color LcColor;
+        private int LiNext;
+
+        private ClsPrint(string pText, Font pFont, Color pColor)
+        {
+            LsText = pText;
+            LfFont = pFont;
+            LcColor = pColor;
+            LpdDoc.BeginPrint += (s, e) => LiNext = 0;
+            LpdDoc.PrintPage += LpdDoc_PrintPage;
+        }
+
+        public static void ToPrint(string pText, FontFamily pFamily, float pSize, FontStyle pStyle, Color pColor)
+        {
+            using (var font = new Font(pFamily, pSize, pStyle))
+            {
+                var print = new ClsPrint(pText, font, pColor);
+                using (var dlg = new PrintDialog { Document = print.LpdDoc, UseEXDialog = true })
+                {
+                    if (dlg.ShowDialog() == DialogResult.OK)
+                        print.LpdDoc.Print();
+                }
+                print.LpdDoc.Dispose();
+            }
+        }
+
+        private void LpdDoc_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            // What fits in the margin bounds, broken at words, is drawn; the rest goes on the next
+            // page.
+            var rest = LsText.Substring(LiNext);
+            e.Graphics.MeasureString(rest, LfFont, e.MarginBounds.Size, StringFormat.GenericDefault, out var chars, out _);
+            using (var brush = new SolidBrush(LcColor))
+                e.Graphics.DrawString(rest.Substring(0, chars), LfFont, brush, e.MarginBounds, StringFormat.GenericDefault);
+            LiNext += chars;
+            e.HasMorePages = chars > 0 && LiNext < LsText.Length;
+        }
+    }
+}

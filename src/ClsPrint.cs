@@ -21,7 +21,6 @@ namespace proQuran.src
             LsText = pText;
             LfFont = pFont;
             LcColor = pColor;
-            LpdDoc.BeginPrint += (s, e) => LiNext = 0;
             LpdDoc.PrintPage += LpdDoc_PrintPage;
         }
 
@@ -41,12 +40,12 @@ namespace proQuran.src
 
         private void LpdDoc_PrintPage(object sender, PrintPageEventArgs e)
         {
-            // What fits in the margin bounds, broken at words, is drawn; the rest goes on the next
-            // page.
+            // The whole lines that fit in the margin bounds, broken at words, are drawn; the rest
+            // goes on the next page.
             var rest = LsText.Substring(LiNext);
-            e.Graphics.MeasureString(rest, LfFont, e.MarginBounds.Size, StringFormat.GenericDefault, out var chars, out _);
+            e.Graphics.MeasureString(rest, LfFont, e.MarginBounds.Size, StringFormat.GenericTypographic, out var chars, out _);
             using (var brush = new SolidBrush(LcColor))
-                e.Graphics.DrawString(rest.Substring(0, chars), LfFont, brush, e.MarginBounds, StringFormat.GenericDefault);
+                e.Graphics.DrawString(rest.Substring(0, chars), LfFont, brush, e.MarginBounds, StringFormat.GenericTypographic);
             LiNext += chars;
             e.HasMorePages = chars > 0 && LiNext < LsText.Length;
         }

@@ -1,0 +1,157 @@
+using System;
+using System.Data;
+using System.Data.OleDb;
+using System.Diagnostics;
+using System.IO;
+using System.Net.Sockets;
+using System.Threading;
+using Xunit;
+
+namespace proQuran.Tests
+{
+    /// <summary>The website's stand-in (stubs/website/serve), started on the port of the "Website" setting.</summary>
+    public sealed class Website : IDisposable
+    {
+        public static readonly string Site = Path.Combine(Root(), "stubs", "website", "site");
+        readonly Process server;
+
+        static string Root()
+        {
+            var dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "stubs", "website", "serve"))) dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            return dir;
+        }
+
+        public Website()
+        {
+            int port = new Uri("http://" + ClsQuran.Llwebsite).Port;
+            server = Process.Start(new ProcessStartInfo("bash", $"\"{Path.Combine(Site, "..", "serve")}\" {port}")
+            { UseShellExecute = false, RedirectStandardError = true });
+            server.ErrorDataReceived += (s, e) => { };
+            server.BeginErrorReadLine();
+            for (int i = 0; i < 100; i++)
+            {
+                Assert.False(server.HasExited, "the website's stand-in did not start (port " + port + " in use?)");
+                try { new TcpClient("127.0.0.1", port).Close(); return; } catch (SocketException) { Thread.Sleep(100); }
+            }
+            Dispose();
+            Assert.Fail("the website's stand-in does not answer on port " + port);
+        }
+
+        public void Dispose()
+        {
+            if (!server.HasExited) { server.Kill(); server.WaitForExit(); }
+        }
+    }
+
+    [Collection("data")]
+    public class DownloadTests
+    {
+        static string Local(string name) => Path.Combine(ClsQuran.GsDataPath, name + ".mdb");
+        static byte[] OnSite(string path) => File.ReadAllBytes(Path.Combine(Website.Site, path));
+
+        static object StoredAudio(int verse)
+        {
+            Assert.True(ClsQuran.GmtdAdapterTrgt(3, "Recitation", "*", "WHERE ([ayatID] = " + verse + ")", ";") > 0);
+            return ClsQuran.GdstRct.Tables["Recitation"].Rows[0][1];
+        }
+
+        // lmtdDownloadData closes the databases opened at start, as the restart that follows would.
+        static void Reopen()
+        {
+            ClsQuran.GmtdOpenDB("dbQuran", 1); ClsQuran.GmtdOpenDB("dbUpdts", 2);
+            ClsQuran.GmtdOpenDB("dbLang", 5); ClsQuran.GmtdOpenDB("dbUser", 6);
+        }
+
+        [Fact]
+        public void OnDemandDownloadsAVerseAndStoresItForTheNextRecital()
+        {
+            const int verse = 5;
+            Assert.True(ClsQuran.GmtdOpenDB("OnDemand", 3));
+            Assert.Equal(DBNull.Value, StoredAudio(verse));
+            try
+            {
+                using (new Website())
+                    Assert.Equal(OnSite("OnDemand/5.mp3"), ClsQuran.GmtdOnDemand(verse));
+                // The website is gone: the recital reads the verse from OnDemand.mdb (MdiQuran.cs:705-721).
+                Assert.Equal(OnSite("OnDemand/5.mp3"), (byte[])StoredAudio(verse));
+            }
+            finally
+            {
+                new OleDbCommand("UPDATE [Recitation] SET [ayatAudio] = NULL WHERE ([ayatID] = 5);", ClsQuran.GconnRct).ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
+        public void CheckForUpdatesReportsTheWebsitesVersion()
+        {
+            using (new Website())
+            {
+                string msg = ClsQuran.GmtdCheckForUpdates(false, true);
+                Assert.Contains("Version " + File.ReadAllText(Path.Combine(Website.Site, "version.txt")).Trim() + " is available", msg);
+                Assert.False(ClsQuran.GbUpdated);
+            }
+        }
+
+        [Fact]
+        public void LanguagePackIsFetchedIntoTheDataFolder()
+        {
+            ClsQuran.GconnLang.Close();
+            File.Delete(Local("dbLang"));
+            try
+            {
+                using (new Website())
+                    ClsQuran.GmtdTajweedLanguage(2, true);
+                Assert.True(ClsQuran.GbUpdated);
+                Assert.Equal(OnSite("Data/dbLang.mdb"), File.ReadAllBytes(Local("dbLang")));
+            }
+            finally
+            {
+                ClsQuran.GbUpdated = false;
+                if (!File.Exists(Local("dbLang"))) File.Copy(Path.Combine(Website.Site, "Data", "dbLang.mdb"), Local("dbLang"));
+                Reopen();
+            }
+        }
+
+        [Fact]
+        public void FreshDataReplacesTheDataFilesAndKeepsAnExistingDbUser()
+        {
+            ClsQuran.GconnDBQ.Close(); ClsQuran.GconnUser.Close();
+            File.Delete(Local("dbQuran"));
+            File.WriteAllText(Local("dbUser"), "the user's own");
+            try
+            {
+                using (new Website())
+                    ClsQuran.GmtdCheckForUpdates(true, true);
+                Assert.True(ClsQuran.GbUpdated);
+                Assert.Equal(OnSite("Data/dbQuran.mdb"), File.ReadAllBytes(Local("dbQuran")));
+                Assert.Equal("the user's own", File.ReadAllText(Local("dbUser")));
+            }
+            finally
+            {
+                ClsQuran.GbUpdated = false;
+                File.Copy(Path.Combine(Website.Site, "Data", "dbUser.mdb"), Local("dbUser"), true);
+                if (!File.Exists(Local("dbQuran"))) File.Copy(Path.Combine(Website.Site, "Data", "dbQuran.mdb"), Local("dbQuran"));
+                Reopen();
+            }
+        }
+
+        [Fact]
+        public void WithoutTheWebsiteEachDownloadReportsTheFailure()
+        {
+            Assert.True(ClsQuran.GmtdOpenDB("OnDemand", 3));
+            Assert.Empty(ClsQuran.GmtdOnDemand(5));
+            Assert.NotEqual("", ClsQuran.GsDBmsg);
+            Assert.Equal(DBNull.Value, StoredAudio(5));
+
+            Assert.StartsWith("Could not check for updates", ClsQuran.GmtdCheckForUpdates(false, true));
+            byte[] pack = File.ReadAllBytes(Local("dbLang"));
+            Assert.StartsWith("Download failed", ClsQuran.GmtdTajweedLanguage(2, true));
+            Assert.StartsWith("Download failed", ClsQuran.GmtdCheckForUpdates(true, false));
+            // Nothing was replaced, so the open databases stay in use and no restart follows.
+            Assert.False(ClsQuran.GbUpdated);
+            Assert.Equal(pack, File.ReadAllBytes(Local("dbLang")));
+            Assert.Equal(ConnectionState.Open, ClsQuran.GconnLang.State);
+        }
+    }
+}

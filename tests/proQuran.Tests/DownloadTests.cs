@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
@@ -56,6 +55,13 @@ namespace proQuran.Tests
             return ClsQuran.GdstRct.Tables["Recitation"].Rows[0][1];
         }
 
+        // As the reciter box does on choosing "OnDemand" (MdiQuran.7.cs:30-35).
+        static void OpenOnDemand()
+        {
+            ClsQuran.GconnRct.Close();
+            Assert.True(ClsQuran.GmtdOpenDB("OnDemand", 3));
+        }
+
         // lmtdDownloadData closes the databases opened at start, as the restart that follows would.
         static void Reopen()
         {
@@ -67,7 +73,8 @@ namespace proQuran.Tests
         public void OnDemandDownloadsAVerseAndStoresItForTheNextRecital()
         {
             const int verse = 5;
-            Assert.True(ClsQuran.GmtdOpenDB("OnDemand", 3));
+            byte[] onDemand = File.ReadAllBytes(Local("OnDemand"));
+            OpenOnDemand();
             Assert.Equal(DBNull.Value, StoredAudio(verse));
             try
             {
@@ -78,7 +85,8 @@ namespace proQuran.Tests
             }
             finally
             {
-                new OleDbCommand("UPDATE [Recitation] SET [ayatAudio] = NULL WHERE ([ayatID] = 5);", ClsQuran.GconnRct).ExecuteNonQuery();
+                ClsQuran.GconnRct.Close();
+                File.WriteAllBytes(Local("OnDemand"), onDemand);
             }
         }
 
@@ -139,7 +147,7 @@ namespace proQuran.Tests
         [Fact]
         public void WithoutTheWebsiteEachDownloadReportsTheFailure()
         {
-            Assert.True(ClsQuran.GmtdOpenDB("OnDemand", 3));
+            OpenOnDemand();
             Assert.Empty(ClsQuran.GmtdOnDemand(5));
             Assert.NotEqual("", ClsQuran.GsDBmsg);
             Assert.Equal(DBNull.Value, StoredAudio(5));

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace proQuran {
@@ -16,12 +15,12 @@ namespace proQuran {
 			InitializeComponent();
 			Icon = Properties.Resources.Quran;
 			TopMost = pTM;
-			// The name is that of GmtdFileExists, so any extension is taken.
+			// Found as the caller checked it: GmtdFileExists leaves a document's file in GsDBmsg.
 			var name = pBiography ? "Biography" : pUsmani ? "Tj_Amiri" : "Tj_Ajmi";
-			var file = Directory.GetFiles(ClsQuran.GsDataPath, name + ".*").FirstOrDefault();
+			var file = ClsQuran.GmtdFileExists(name) ? ClsQuran.GsDBmsg : string.Empty;
 			// A missing file leaves the window open with word of it; closing here would be undone
 			// by the caller setting GiPdf after Show.
-			if (file == null) { Text = name + " is not in the Data folder"; return; }
+			if (file.Length == 0) { Text = name + " is not in the Data folder"; return; }
 			Text = Path.GetFileName(file);
 			wbDoc.Navigate(new Uri(file));
 		}

@@ -1,0 +1,79 @@
+using System;
+using System.Device.Location;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace proQuran.Tests
+{
+    public class TimesTests
+    {
+        // The position of App.config (Latitude, Longitude).
+        static readonly GeoCoordinate Position = new GeoCoordinate(21.4225, 39.8262);
+
+        static DateTime[] Times(DateTime day) => (DateTime[])typeof(FrmTimes)
+            .GetMethod("lmtdTimes", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { day, Position });
+
+        [Fact]
+        public void PrayerTimesWindowShowsTheDaysTimesWhileHoldingTheAlertItem()
+        {
+            var item = new ToolStripMenuItem();
+            ClsQuran.GsTmp = "1 Ramadan 1446";
+            using (var owner = new Form())
+            {
+                var f = new FrmTimes(owner, item, false);
+                f.Show();
+                Assert.False(item.Enabled);
+                Assert.Equal("1 Ramadan 1446", Priv.Get<Label>(f, "lblHijri").Text);
+                var rows = Priv.Get<ListView>(f, "lvTimes").Items.Cast<ListViewItem>().ToArray();
+                Assert.Equal(new[] { "Fajr", "Sunrise", "Dhuhr", "Asr", "Maghrib", "Isha" }, rows.Select(r => r.Text));
+                var shown = rows.Select(r => DateTime.ParseExact(r.SubItems[1].Text, "hh\\:mm  tt", CultureInfo.CurrentCulture)).ToArray();
+                for (var i = 1; i < shown.Length; i++)
+                    Assert.True(shown[i] > shown[i - 1], rows[i].Text + " is not after " + rows[i - 1].Text);
+                // Dhuhr is the position's solar noon in local time, within the equation of time.
+                var noon = DateTime.Today.AddHours(12 + TimeZoneInfo.Local.GetUtcOffset(DateTime.Today.AddHours(12)).TotalHours - Position.Longitude / 15);
+                Assert.InRange(shown[2], noon.AddMinutes(-17), noon.AddMinutes(17));
+                f.Close();
+                Assert.True(item.Enabled);
+            }
+        }
+
+        [Fact]
+        public void DaylightFollowsTheSeasonAtThePosition()
+        {
+            // Sunrise to Maghrib at 21.42° N: 13 h 26 min at the June solstice, 10 h 50 min at the December one.
+            var june = Times(new DateTime(2025, 6, 21));
+            var december = Times(new DateTime(2025, 12, 21));
+            Assert.InRange((june[4] - june[1]).TotalMinutes, 13 * 60 + 23, 13 * 60 + 29);
+            Assert.InRange((december[4] - december[1]).TotalMinutes, 10 * 60 + 47, 10 * 60 + 53);
+            // Fajr (18°) and Isha (17°) lie over an hour from sunrise and Maghrib.
+            Assert.InRange((june[1] - june[0]).TotalMinutes, 60, 100);
+            Assert.InRange((june[5] - june[4]).TotalMinutes, 60, 100);
+        }
+
+        [Fact]
+        public void AlertIsArmedForTheNextPrayerStrictlyAfterTheTimeGiven()
+        {
+            ClsQuran.GtwAlert = new Timer();
+            try
+            {
+                var today = Times(DateTime.Today);
+                // After Isha: the next day's Fajr.
+                FrmTimes.lmtdPrayerTime(DateTime.Today.AddHours(23).AddMinutes(59));
+                Assert.Equal(Times(DateTime.Today.AddDays(1))[0], ClsQuran.GdtTod);
+                Assert.True(ClsQuran.GtwAlert.Enabled);
+                var left = (ClsQuran.GdtTod - DateTime.Now).TotalMilliseconds;
+                Assert.InRange(ClsQuran.GtwAlert.Interval, left - 5000, left + 5000);
+                // At Fajr itself: not Fajr again, nor sunrise, which is no prayer, but Dhuhr.
+                FrmTimes.lmtdPrayerTime(today[0]);
+                Assert.Equal(today[2], ClsQuran.GdtTod);
+                // During the day: the next prayer of the same day.
+                FrmTimes.lmtdPrayerTime(today[2].AddMinutes(1));
+                Assert.Equal(today[3], ClsQuran.GdtTod);
+            }
+            finally { ClsQuran.GtwAlert.Dispose(); }
+        }
+    }
+}

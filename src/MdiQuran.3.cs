@@ -288,7 +288,7 @@ namespace proQuran
         }
         #endregion
         #region S
-        private void lmtdSeek(bool pXt)
+        private void lmtdSeek(bool pXt = false)
         {
             if (!btnRecite.Text.Equals("Recite")) { isVrs = fromVrs; }
             else

@@ -656,14 +656,14 @@ namespace proQuran
             }
         }//private: lmtdDescUp()
 
-        private void lmtdDescText(string pTxt, bool pApnd)
+        private void lmtdDescText(string pTxt, bool pNotes)
         {
             // Descriptions are not written while notes are being edited or while IdxRt is set.
             if (btnNotes.Visible || IdxRt)
             {
                 return;
             }
-            if (pApnd)
+            if (pNotes)
             {
                 rtbDesc.Text += pTxt;
             }

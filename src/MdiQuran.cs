@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.IO;
+using System.Runtime.InteropServices;
+using Microsoft.Win32;
 using System.Data.OleDb;
 using System.Text;
 using System.Drawing;
@@ -98,7 +102,7 @@ namespace proQuran
 			}
 		}
 
-		private void lmtdDisplayVerse(bool pLocate)
+		private void lmtdDisplayVerse(bool pLocate = false)
 		{
 			Cursor.Current = Cursors.WaitCursor;
 			if (pLocate)
@@ -1074,6 +1078,653 @@ namespace proQuran
 					chkChapter.Enabled = true;
 					lblStatus.Text = " ";
 				}
+			}
+		}
+
+		private IDataReader IQurDataRdr;
+		private byte[] byteArray = new byte[0];
+		private string sFN;
+		private int isVrs = 1, hsVrs = 1, lstVrs, fromVrs, toVrs, StartFromVrs = 1;
+		// The two previous distinct verses; lmtdDisplayVerse falls back to prVrs[1], so both hold valid ids.
+		private int[] prVrs = { 1, 1 };
+		private int VrsChStart, VrsChEnd, JuzStart, JuzEnd, pvCh, pvAy, iChPrsd, nzVrs, ptMid;
+		private bool isSajda, LbRepeat, LbSync = true, bTreeNode, bReciter, bTrans, isStopped, isOwn = true, isChange, pbDown;
+		private int LiRepeatFrom, LiRepeatTo, LiRepeatTimes, rTimes, bTreeTag, iPlay = -1;
+		private string bTreeTxt = string.Empty;
+		private bool biBismi, biSpoken = true, biRead = true, biLingual = true, biEnglish;
+		private DateTime LlTt;
+		private string biLang = "Arabic", biDefaultLang = string.Empty, biDefaultTrans = string.Empty, biDefaultVoice = string.Empty, biLocalVoice = string.Empty;
+		private string biCulture = string.Empty, biTl1Cul = string.Empty, biTl2Cul = string.Empty, biTl1Voice = string.Empty, biTl2Voice = string.Empty, biEngCul = string.Empty, biEngVoice = string.Empty;
+		private string Tbl = "English", TL0 = "Transliteration", TL1 = "English", TL2 = "Urdu", TL1v = string.Empty, TL2v = string.Empty, Tblv = string.Empty, TLAs, sTblVc;
+		private int R2L;
+		private bool isUser, bTT, bTblV;
+		private bool UsmaniScript, PlainScript, Calligraphic;
+		private float aFntSz = 28f, fFntSz = 18f, sFntSz = 18f, oSize = 18f;
+		private string fFntNm = "Microsoft Sans Serif", sFntNm = "Microsoft Sans Serif", oFont = "Times New Roman";
+		private Color bgTclr = Color.FromArgb(64, 64, 0), bgT1clr = Color.FromArgb(64, 64, 0), bgT2clr = Color.FromArgb(64, 64, 0);
+		private Color defClr = Color.Lavender;
+		// Background of user-imported translations; none of the colour presets uses it.
+		private readonly Color uzrClr = Color.Maroon;
+		private bool ahPressed, nzPressed, scPressed, bStory, IdxRt, bTampered;
+		private int iRtbTx, iDh;
+		private string sCxSel = string.Empty, sCxTxt = string.Empty, rWrd = string.Empty, PsMe;
+		// Positions of Favourites, Bookmarks, Translation Languages and Search Results under the root node.
+		private readonly int numFav = 11, numBM = 12, numLang = 13, numSrch = 14;
+		private int nBM = 1, curHD = 1, maxHD = 1, maxQHD = 1;
+		private readonly List<int> LlFavr = new List<int>(), LlHadith = new List<int>(), LlNotes = new List<int>(), LlSufi = new List<int>();
+		private string eBM = "_userSettings_";
+		private bool notQHD;
+		private string psCod, psHSfn, psHStmp, LlHs;
+		private readonly string[] cmdArgs;
+		private bool inRegistry, inMinimized;
+		private InputLanguage LsKbdLang;
+		private string LsKbdPath = string.Empty;
+		private bool bKbdClk;
+		private ContextMenuStrip contextMenuStripLangs;
+		private NotifyIcon TrayIcon;
+		private FrmExtract frmDev;
+		private FrmImport frmImpo;
+		private FrmRecordAudio frmMpeg;
+		private Form frmPDF;
+		private readonly Random rnd = new Random();
+
+		// Letters with their abjad values, in the same order; variants take the value of the letter
+		// lmtdCleanUp folds them into.
+		private static readonly string[] ArbLtrs = { "ا", "ب", "ت", "ث", "ج", "ح", "خ", "د", "ذ", "ر", "ز", "س", "ش", "ص", "ض", "ط", "ظ", "ع", "غ", "ف", "ق", "ك", "ل", "م", "ن", "ه", "و", "ي",
+			"ء", "آ", "أ", "إ", "ٱ", "ؤ", "ئ", "ة", "ۃ", "ى", "ی", "ک", "ہ", "ھ" };
+		private static readonly int[] ArbVlus = { 1, 2, 400, 500, 3, 8, 600, 4, 700, 200, 7, 60, 300, 90, 800, 9, 900, 70, 1000, 80, 100, 20, 30, 40, 50, 5, 6, 10,
+			1, 1, 1, 1, 1, 1, 1, 5, 400, 10, 10, 20, 5, 5 };
+		// Vowel signs, Quranic annotation marks and the tatweel.
+		private static readonly string[] DiaLtr = { "ً", "ٌ", "ٍ", "َ", "ُ", "ِ", "ّ", "ْ", "ٓ", "ٔ", "ٕ", "ٖ", "ٗ", "٘", "ٙ", "ٚ", "ٛ", "ٜ", "ٝ", "ٞ", "ٟ", "ٰ", "ـ",
+			"ۖ", "ۗ", "ۘ", "ۙ", "ۚ", "ۛ", "ۜ", "۟", "۠", "ۡ", "ۢ", "ۣ", "ۤ", "ۥ", "ۦ", "ۧ", "ۨ", "۪", "۫", "۬", "ۭ" };
+		// Digits and verse ornaments, which the checksum skips.
+		private static readonly string[] numChar = { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "٠", "١", "٢", "٣", "٤", "٥", "٦", "٧", "٨", "٩",
+			"۰", "۱", "۲", "۳", "۴", "۵", "۶", "۷", "۸", "۹", "﴿", "﴾", "٪", "۝", "۞", "۩" };
+
+		public MdiQuran(string[] args)
+		{
+			cmdArgs = args;
+			InitializeComponent();
+			Icon = Properties.Resources.Quran;
+			contextMenuStripLangs = new ContextMenuStrip(components);
+			contextMenuStripLangs.ItemClicked += contextMenuStripLangs_ItemClicked;
+			ClsQuran.GtwAlert = timerAlert;
+			LsKbdLang = InputLanguage.CurrentInputLanguage;
+			iDh = rtbDesc.Height;
+			// numAdvance's ValueChanged is wired after its first value is set, so the interval is applied here.
+			lmtdInterval();
+			ClsQuran.GmtdOpenDB("dbQuran", 1);
+			ClsQuran.GmtdOpenDB("dbUpdts", 2);
+			ClsQuran.GmtdOpenDB("dbLang", 5);
+			ClsQuran.GmtdOpenDB("dbUser", 6);
+			Load += MdiQuran_Load;
+		}
+
+		private void MdiQuran_Load(object sender, EventArgs e)
+		{
+			Cursor.Current = Cursors.WaitCursor;
+			psCod = Path.Combine(ClsQuran.GsDataPath, "Cords.log");
+			psHSfn = Path.Combine(ClsQuran.GsDataPath, "History.log");
+			psHStmp = Path.Combine(ClsQuran.GsDataPath, "History.tmp");
+			LlHs = DateTime.Today.ToString("yyyyMMdd");
+			try
+			{
+				File.Delete(ClsQuran.GsRestart);
+			}
+			catch
+			{
+			}
+			lmtdGetIndexes();
+			lmtdGetNotes();
+			lmtdGetSufi();
+			lmtdGetAhadith();
+			lmtdGetFavourites();
+			lmtdGetBookmarks(true);
+			maxHD = lmtdLastHadith("SELECT MAX([hadithNum]) FROM [Hadith] WHERE ([hadithNum] < 10000);", 0);
+			maxQHD = lmtdLastHadith("SELECT MAX([hadithNum]) FROM [Hadith] WHERE ([hadithNum] > 10000);", 10000);
+			LangScan d = new LangScan { LsLang = new List<string>() };
+			string text = "SELECT [langName] FROM [Languages] ORDER BY [langName];";
+			if ((IQurDataRdr = ClsQuran.GmtdReadDBQ(text)) != null)
+			{
+				lmtdReadLanguages(ref d);
+			}
+			if ((IQurDataRdr = ClsQuran.GmtdReadLang(text)) != null)
+			{
+				lmtdReadLanguages(ref d);
+			}
+			if ((IQurDataRdr = ClsQuran.GmtdReadUser(text)) != null)
+			{
+				lmtdReadLanguages(ref d);
+			}
+			lmtdScanVoiceFiles(ref d);
+			lmtdFillLangMenu(ref d);
+			for (int i = 0; i < d.LsLang.Count; i++)
+			{
+				tvDB.Nodes[0].Nodes[numLang].Nodes.Add((i + 1) + ".  " + d.LsLang[i]).Tag = 13001 + i;
+			}
+			biEngCul = lmtdGetLangCulture("English");
+			biEngVoice = ClsQuran.GsSpeech;
+			lmtdGetReciters();
+			lmtdRunAtStartup(true);
+			if (int.TryParse(ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "MaxV", false), out int num) && num > 1 && num < 287)
+			{
+				ClsQuran.GiRRvlu = num;
+			}
+			if (int.TryParse(ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "HD", false), out num) && num > -4 && num < 3)
+			{
+				ClsQuran.GiAdjust = num;
+			}
+			lmtdHijriAdjust(true);
+			// The settings check the language radios, whose handlers show the verse.
+			if (!lmtdLoadSettings("_userSettings_") && !lmtdLoadSettings("_defaultSettings_"))
+			{
+				lmtdLang();
+			}
+			lmtdDefBMs(false);
+			int.TryParse(ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "Contd", false), out num);
+			continueFromWhereILeaveOffToolStripMenuItem.Checked = num > 0;
+			text = ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "BM", false);
+			autoLoadBookmarkToolStripMenuItem.Checked = false;
+			foreach (TreeNode treeNode in tvDB.Nodes[0].Nodes[numBM].Nodes)
+			{
+				string sBm = treeNode.Text.Substring(treeNode.Text.IndexOf(' ')).Trim();
+				if (sBm.Substring(0, sBm.LastIndexOf(' ')).Trim().Equals(text))
+				{
+					autoLoadBookmarkToolStripMenuItem.Checked = true;
+					tvDB.SelectedNode = treeNode;
+					break;
+				}
+			}
+			// Only one start verse applies: the auto-loaded bookmark, Kahf on Fridays, the verse left off, or the verse of the day.
+			if (autoLoadBookmarkToolStripMenuItem.Checked)
+			{
+				lmtdFriday(false);
+				lmtdAotd(false);
+			}
+			else if (lmtdFriday(true))
+			{
+				lmtdAotd(false);
+			}
+			else if (num > 0)
+			{
+				lmtdAotd(false);
+				lmtdGoto(num.ToString());
+			}
+			else
+			{
+				lmtdAotd(true);
+			}
+			if (ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "Alert", false).Equals(bool.TrueString))
+			{
+				prayerAlertToolStripMenuItem.Checked = true;
+				lmtdAlert();
+			}
+			if (cmdArgs.Length > 0 && inRegistry && inMinimized)
+			{
+				ShowInTaskbar = false;
+				WindowState = FormWindowState.Minimized;
+				// Deferred, because a form hidden during Load is shown again when Load returns.
+				BeginInvoke(new Action(lmtdTrayIcon));
+			}
+			lmtdIsTampered();
+			Cursor.Current = Cursors.Default;
+		}
+
+		protected override void WndProc(ref Message m)
+		{
+			base.WndProc(ref m);
+			// MCI_NOTIFY_SUCCESSFUL (1): the clip played to its end. A stop or close gives another code.
+			if (m.Msg == ClsAudio.MM_MCINOTIFY && m.WParam.ToInt32() == 1)
+			{
+				if (bTrans)
+				{
+					lmtdNextLang();
+				}
+				else
+				{
+					lmtdAfterAudio();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Fills the chapter, part and station branches of the tree and the chapter list. A chapter
+		/// node shows its name in brackets, its image is 1 for a Makki chapter, and every node's Tag
+		/// is the first verse of its range.
+		/// </summary>
+		private void lmtdGetIndexes()
+		{
+			lmtdCloseIfOpen();
+			if ((IQurDataRdr = ClsQuran.GmtdReadDBQ("SELECT * FROM [IndexSurah] ORDER BY [surahID];")) != null)
+			{
+				while (IQurDataRdr.Read())
+				{
+					string text = (IQurDataRdr.GetValue(2) ?? string.Empty).ToString();
+					TreeNode treeNode = tvDB.Nodes[0].Nodes[0].Nodes.Add(IQurDataRdr.GetValue(0) + ". (" + text + ")  " + IQurDataRdr.GetValue(1));
+					treeNode.Tag = Convert.ToInt32(IQurDataRdr.GetValue(3));
+					treeNode.ImageIndex = 2;
+					cmbSurahs.Items.Add(text + " (" + IQurDataRdr.GetValue(0) + ")");
+				}
+				lmtdCloseIfOpen();
+			}
+			if ((IQurDataRdr = ClsQuran.GmtdReadDBQ("SELECT [paraID], [paraNameEnglish], [ayat1From] FROM [IndexPara] ORDER BY [paraID];")) != null)
+			{
+				while (IQurDataRdr.Read())
+				{
+					tvDB.Nodes[0].Nodes[1].Nodes.Add(IQurDataRdr.GetValue(0) + ". " + IQurDataRdr.GetValue(1)).Tag = Convert.ToInt32(IQurDataRdr.GetValue(2));
+				}
+				lmtdCloseIfOpen();
+			}
+			if ((IQurDataRdr = ClsQuran.GmtdReadDBQ("SELECT [manzilID], [ayatFrom] FROM [IndexManzil] ORDER BY [manzilID];")) != null)
+			{
+				while (IQurDataRdr.Read())
+				{
+					tvDB.Nodes[0].Nodes[2].Nodes.Add("Manzil " + IQurDataRdr.GetValue(0)).Tag = Convert.ToInt32(IQurDataRdr.GetValue(1));
+				}
+				lmtdCloseIfOpen();
+			}
+		}
+
+		private int lmtdLastHadith(string pCmdTxt, int pBase)
+		{
+			int rtnVlu = 1;
+			lmtdCloseIfOpen();
+			if (!lmtdFromUpdates(pCmdTxt))
+			{
+				return rtnVlu;
+			}
+			try
+			{
+				if (IQurDataRdr.Read())
+				{
+					rtnVlu = Convert.ToInt32(IQurDataRdr.GetValue(0)) - pBase;
+				}
+			}
+			catch
+			{
+			}
+			lmtdCloseIfOpen();
+			return rtnVlu;
+		}
+
+		/// <summary>
+		/// Advances to the next verse of the range and starts its pre-roll. Past the end of the
+		/// range a repeat starts its next pass, a tree selection moves to its next node, and
+		/// otherwise the closing recitation plays once before playback stops.
+		/// </summary>
+		private void lmtdPlayNextAyat()
+		{
+			if (!chkLoop.Checked)
+			{
+				fromVrs++;
+			}
+			if (fromVrs > toVrs)
+			{
+				if (LbRepeat && (LiRepeatTimes == 0 || rTimes < LiRepeatTimes))
+				{
+					rTimes++;
+					fromVrs = LiRepeatFrom;
+				}
+				else if (bTreeNode)
+				{
+					lmtdTreeMode();
+					return;
+				}
+				else
+				{
+					if (fromVrs == toVrs + 1 && fromVrs < 6237)
+					{
+						lmtdSadaqta();
+					}
+					else
+					{
+						btnStop_Click(null, null);
+					}
+					return;
+				}
+			}
+			// In chapter mode the page is followed only once the verse leaves it.
+			if (LbSync && (!chkChapter.Checked || fromVrs > isVrs))
+			{
+				lmtdSync(false);
+			}
+			isStopped = false;
+			biSpoken = false;
+			biRead = false;
+			lmtdBismi(fromVrs, true);
+			lmtdStatus();
+		}
+
+		/// <summary>
+		/// Continues after a piece of audio or speech: the pre-roll is followed by the verse, the
+		/// verse by its translation audio or spoken text when those are on, and then by the next
+		/// reciter of the cycle or the next verse.
+		/// </summary>
+		private void lmtdAfterAudio()
+		{
+			if (biBismi)
+			{
+				biBismi = false;
+				if (biLingual)
+				{
+					lmtdRecite(fromVrs, pOwn: true);
+				}
+				else if (biEnglish)
+				{
+					lmtdEnglishReader(fromVrs);
+				}
+				else
+				{
+					lmtdBiLingual(fromVrs, pOwn: true);
+				}
+			}
+			else if (biLingual && !biSpoken && biLang.Equals("Urdu"))
+			{
+				lmtdBiLingual(fromVrs, pOwn: true);
+			}
+			else if (biLingual && !biRead && biEnglish)
+			{
+				lmtdEnglishReader(fromVrs);
+			}
+			else if (bReciter)
+			{
+				lmtdNextReciter();
+			}
+			else
+			{
+				lmtdPlayNextAyat();
+			}
+		}
+
+		private void lmtdHalt(bool pStop)
+		{
+			if (pStop)
+			{
+				btnStop_Click(null, null);
+			}
+		}
+
+		private void lmtdFreeUp()
+		{
+			byteArray = new byte[0];
+			if (ClsQuran.GdstRct.Tables.Contains("Recitation"))
+			{
+				ClsQuran.GdstRct.Tables.Remove("Recitation");
+			}
+		}
+
+		private void lmtdInterval()
+		{
+			timerOne.Interval = Convert.ToInt32(numAdvance.Value) * 1000;
+		}
+
+		/// <summary>
+		/// Saves or applies the window's position and size under pKey in the coordinates file, as
+		/// "left,top,width,height,maximised". Nothing is saved unless the position is to be kept.
+		/// </summary>
+		private void lmtdCords(bool pSave, string pKey)
+		{
+			if (pSave)
+			{
+				if (savewindowPositionOnExitToolStripMenuItem.Checked)
+				{
+					Rectangle rectangle = (WindowState == FormWindowState.Normal) ? Bounds : RestoreBounds;
+					ClsQuran.GmtdWriteKey(psCod, pKey, rectangle.Left + "," + rectangle.Top + "," + rectangle.Width + "," + rectangle.Height + "," + (WindowState == FormWindowState.Maximized), false);
+				}
+				return;
+			}
+			string[] array = ClsQuran.GmtdReadLog(psCod, pKey, false).Split(',');
+			if (array.Length != 5)
+			{
+				return;
+			}
+			try
+			{
+				if (Convert.ToBoolean(array[4]))
+				{
+					WindowState = FormWindowState.Maximized;
+				}
+				else
+				{
+					WindowState = FormWindowState.Normal;
+					Bounds = new Rectangle(Convert.ToInt32(array[0]), Convert.ToInt32(array[1]), Convert.ToInt32(array[2]), Convert.ToInt32(array[3]));
+				}
+			}
+			catch
+			{
+			}
+		}
+
+		private void lmtdResume()
+		{
+			if (continueFromWhereILeaveOffToolStripMenuItem.Checked)
+			{
+				ClsQuran.GmtdWriteKey(ClsQuran.GsOptfn, "Contd", isVrs.ToString(), false);
+			}
+		}
+
+		/// <summary>
+		/// Lists the bookmarks as "n. name (verse)" with the verse in the Tag; the two settings
+		/// records are left out. nBM becomes the next free serial number.
+		/// </summary>
+		private void lmtdGetBookmarks(bool pReload)
+		{
+			lmtdCloseIfOpen();
+			if (pReload)
+			{
+				tvDB.Nodes[0].Nodes[numBM].Nodes.Clear();
+			}
+			if (lmtdFromUserData("SELECT [bmName], [bmVerse] FROM [Bookmarks] WHERE ([bmName] <> '_defaultSettings_' AND [bmName] <> '_userSettings_');"))
+			{
+				while (IQurDataRdr.Read())
+				{
+					int num = Convert.ToInt32(IQurDataRdr.GetValue(1));
+					tvDB.Nodes[0].Nodes[numBM].Nodes.Add(tvDB.Nodes[0].Nodes[numBM].Nodes.Count + 1 + ". " + IQurDataRdr.GetValue(0) + " (" + num + ")").Tag = num;
+				}
+				lmtdCloseIfOpen();
+			}
+			nBM = tvDB.Nodes[0].Nodes[numBM].Nodes.Count + 1;
+		}
+
+		private void lmtdGetFavourites()
+		{
+			lmtdCloseIfOpen();
+			LlFavr.Clear();
+			tvDB.Nodes[0].Nodes[numFav].Nodes.Clear();
+			if (!lmtdFromUserData("SELECT [ayatID], [surahID], [surahAyatID] FROM [IndexAyat] WHERE ([Favourite]) ORDER BY [ayatID];"))
+			{
+				return;
+			}
+			while (IQurDataRdr.Read())
+			{
+				int num = Convert.ToInt32(IQurDataRdr.GetValue(0));
+				LlFavr.Add(num);
+				tvDB.Nodes[0].Nodes[numFav].Nodes.Add(LlFavr.Count + ".  Surah " + IQurDataRdr.GetValue(1) + " Ayat " + IQurDataRdr.GetValue(2)).Tag = num;
+			}
+			lmtdCloseIfOpen();
+		}
+
+		/// <summary>
+		/// Lists the recitation databases of the data folder by name: every .mdb or .accdb file
+		/// except the four core databases and the translation-audio (Voice_) files.
+		/// </summary>
+		private void lmtdGetReciters()
+		{
+			string[] array = { "dbquran", "dbupdts", "dblang", "dbuser" };
+			foreach (string path in Directory.GetFiles(ClsQuran.GsDataPath))
+			{
+				string text = Path.GetExtension(path).ToLower();
+				if (!text.Equals(".mdb") && !text.Equals(".accdb"))
+				{
+					continue;
+				}
+				text = Path.GetFileNameWithoutExtension(path);
+				if (text.EndsWith(".mdb"))
+				{
+					text = text.Substring(0, text.LastIndexOf("."));
+				}
+				if (!array.Contains(text.ToLower()) && !text.ToLower().Contains("voice_") && !cmbReciter.Items.Contains(text))
+				{
+					cmbReciter.Items.Add(text);
+				}
+			}
+		}
+
+		private void lmtdLocalVoice()
+		{
+			lmtdVoice(biLocalVoice);
+		}
+
+		private bool lmtdLangInUse(string pLang)
+		{
+			return pLang.Equals(TL1, StringComparison.OrdinalIgnoreCase) || pLang.Equals(TL2, StringComparison.OrdinalIgnoreCase);
+		}
+
+		private void lmtdSelect(string pLang)
+		{
+			LangMatch d = new LangMatch { pLang = pLang };
+			lmtdSelectLangRadio(ref d);
+		}
+
+		private void lmtdLnPref()
+		{
+			LangMatch d = new LangMatch();
+			lmtdSetTextBackColor(ref d);
+			lmtdShowVoiceStatus(ref d);
+		}
+
+		private bool lmtdLangListed(string pLang)
+		{
+			LangMatch d = new LangMatch { pLang = pLang };
+			return lmtdLangTableExists(ref d);
+		}
+
+		private string dk(string pLng)
+		{
+			TableLookup d = new TableLookup { bTblV = bTblV };
+			return lmtdFindTable(pLng, ref d);
+		}
+
+		private string pmtdLangName(string pLang)
+		{
+			CmdInfo d = new CmdInfo();
+			return lmtdSimilarTable(pLang, ref d);
+		}
+
+		private void pmtdBiLingual()
+		{
+			CmdInfo d = new CmdInfo();
+			lmtdSetTranslationVoices(ref d);
+		}
+
+		private void lmtdTrayIcon()
+		{
+			TrayIcon = new NotifyIcon(components)
+			{
+				Icon = Icon,
+				Text = Text,
+				ContextMenuStrip = contextMenuStripT,
+				Visible = true
+			};
+			TrayIcon.DoubleClick += TrayIcon_DoubleClick;
+			Hide();
+		}
+
+		/// <summary>
+		/// pRead true reads the start-up entry of the current user into inRegistry and
+		/// inMinimized; false writes them back. The entry starts the program with an argument, "-m"
+		/// for a minimised start.
+		/// </summary>
+		private void lmtdRunAtStartup(bool pRead)
+		{
+			try
+			{
+				using (RegistryKey registryKey = Registry.CurrentUser.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run"))
+				{
+					if (pRead)
+					{
+						string text = (registryKey.GetValue(Application.ProductName) ?? string.Empty).ToString();
+						inRegistry = !string.IsNullOrWhiteSpace(text);
+						inMinimized = text.EndsWith(" -m");
+					}
+					else if (inRegistry)
+					{
+						registryKey.SetValue(Application.ProductName, "\"" + Application.ExecutablePath + "\" " + (inMinimized ? "-m" : "-s"));
+					}
+					else
+					{
+						registryKey.DeleteValue(Application.ProductName, false);
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				tsslStatus.Text = ClsQuran.GsTssl + ex.Message;
+			}
+		}
+
+		/// <summary>
+		/// Arms the prayer alert for the next prayer time, while the alert is switched on.
+		/// </summary>
+		private void lmtdAlert()
+		{
+			if (prayerAlertToolStripMenuItem.Checked)
+			{
+				FrmTimes.lmtdPrayerTime(DateTime.Now);
+			}
+		}
+
+		/// <summary>
+		/// Restores the menu tick from the "Aotd" key. With pShow, and the option on, the verse of
+		/// the day is shown: the verses follow one another, one a day.
+		/// </summary>
+		private void lmtdAotd(bool pShow)
+		{
+			startWithAyatOfTheDayToolStripMenuItem.Checked = ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "Aotd", false).ToLower().Equals(bool.TrueString.ToLower());
+			if (pShow && startWithAyatOfTheDayToolStripMenuItem.Checked)
+			{
+				isVrs = (int)(DateTime.Today.Ticks / TimeSpan.TicksPerDay % 6236) + 1;
+				lmtdCmn();
+				lmtdDisplayVerse(false);
+			}
+		}
+
+		/// <summary>
+		/// Restores the menu tick from the "KF" key, the number of verses of Surah Al-Kahf to
+		/// recite on Fridays. With pRecite, on a Friday, they are recited once; the return value
+		/// tells whether that started.
+		/// </summary>
+		private bool lmtdFriday(bool pRecite)
+		{
+			int.TryParse(ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "KF", false), out int num);
+			reciteSurahAlKahf110OnFridaysToolStripMenuItem.Checked = num > 0;
+			if (!pRecite || num < 1 || DateTime.Today.DayOfWeek != DayOfWeek.Friday)
+			{
+				return false;
+			}
+			LiRepeatFrom = lmtdLocateVerse(18, 1);
+			LiRepeatTo = lmtdLocateVerse(18, num);
+			LiRepeatTimes = 1;
+			lmtdRepeat();
+			return true;
+		}
+
+		[DllImport("kernel32.dll")]
+		private static extern uint SetThreadExecutionState(uint esFlags);
+
+		/// <summary>
+		/// Keeps the system and the display awake (ES_CONTINUOUS | ES_SYSTEM_REQUIRED |
+		/// ES_DISPLAY_REQUIRED); false where the system offers no such call.
+		/// </summary>
+		private static bool PreventSleep()
+		{
+			try
+			{
+				return SetThreadExecutionState(0x80000003u) != 0;
+			}
+			catch
+			{
+				return false;
 			}
 		}
 	}

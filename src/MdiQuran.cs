@@ -1204,6 +1204,8 @@ namespace proQuran
 			}
 			biEngCul = lmtdGetLangCulture("English");
 			biEngVoice = ClsQuran.GsSpeech;
+			// A hidden prayer-times window with a menu item of its own: a reciter change reads GfFrmPT.Visible.
+			ClsQuran.GfFrmPT = new FrmTimes(this, new ToolStripMenuItem(), TopMost);
 			lmtdGetReciters();
 			lmtdRunAtStartup(true);
 			if (int.TryParse(ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "MaxV", false), out int num) && num > 1 && num < 287)

@@ -1291,21 +1291,20 @@ namespace proQuran
 
 		/// <summary>
 		/// Fills the chapter, part and station branches of the tree and the chapter list. A chapter
-		/// node shows its name in brackets, its image is 1 for a Makki chapter, and every node's Tag
-		/// is the first verse of its range.
+		/// node reads "n. (name)  meaning  {Arabic name}", its image is 1 for a Makki chapter and 2
+		/// for a Madani one, and every node's Tag is the first verse of its range.
 		/// </summary>
 		private void lmtdGetIndexes()
 		{
 			lmtdCloseIfOpen();
-			if ((IQurDataRdr = ClsQuran.GmtdReadDBQ("SELECT * FROM [IndexSurah] ORDER BY [surahID];")) != null)
+			if ((IQurDataRdr = ClsQuran.GmtdReadDBQ("SELECT [surahID], [surahNameEnglish], [surahNameMeaning], [surahNameArabic], [surahAyatFrom], [surahMakki] FROM [IndexSurah] ORDER BY [surahID];")) != null)
 			{
 				while (IQurDataRdr.Read())
 				{
-					string text = (IQurDataRdr.GetValue(2) ?? string.Empty).ToString();
-					TreeNode treeNode = tvDB.Nodes[0].Nodes[0].Nodes.Add(IQurDataRdr.GetValue(0) + ". (" + text + ")  " + IQurDataRdr.GetValue(1));
-					treeNode.Tag = Convert.ToInt32(IQurDataRdr.GetValue(3));
-					treeNode.ImageIndex = 2;
-					cmbSurahs.Items.Add(text + " (" + IQurDataRdr.GetValue(0) + ")");
+					TreeNode treeNode = tvDB.Nodes[0].Nodes[0].Nodes.Add(IQurDataRdr.GetValue(0) + ". (" + IQurDataRdr.GetValue(1) + ")  " + IQurDataRdr.GetValue(2) + "  {" + IQurDataRdr.GetValue(3) + "}");
+					treeNode.Tag = Convert.ToInt32(IQurDataRdr.GetValue(4));
+					treeNode.ImageIndex = Convert.ToBoolean(IQurDataRdr.GetValue(5)) ? 1 : 2;
+					cmbSurahs.Items.Add(IQurDataRdr.GetValue(1) + " (" + IQurDataRdr.GetValue(0) + ")");
 				}
 				lmtdCloseIfOpen();
 			}

@@ -1,25 +1,50 @@
+using System;
+using System.Windows.Forms;
 using Xunit;
 
 namespace proQuran.Tests
 {
     [Collection("data")]
-    public class BrowserTests
+    public class BrowserTests : IDisposable
     {
-        [Fact]
-        public void TajweedMushafOpensAndOpensAgainAfterClosing()
+        public BrowserTests(DataFixture pData) { }
+
+        // Closing the main window closes the databases, which the other tests of the collection use.
+        public void Dispose()
         {
-            for (var i = 0; i < 2; i++)
+            foreach (var db in new[] { ("dbQuran", 1), ("dbUpdts", 2), ("dbLang", 5), ("dbUser", 6) })
+                ClsQuran.GmtdOpenDB(db.Item1, db.Item2);
+        }
+
+        [Fact]
+        public void TajweedMushafOpensAgainAfterClosingAndGivesWayToTheBiography()
+        {
+            using (var f = new MdiQuran(new string[0]))
             {
-                Assert.Equal(0, ClsQuran.GiPdf);
-                // As the Supplements menu does for the Usmani script.
-                var f = new FrmBrowser(true, false, false);
                 f.Show();
-                ClsQuran.GiPdf = 1;
-                Assert.True(f.Visible);
-                Assert.Equal("Tj_Amiri.pdf", f.Text);
-                f.Close();
+                Application.DoEvents();
+                Form first = null;
+                for (var i = 0; i < 2; i++)
+                {
+                    Priv.Call(f, "showColourcodedTajweedMushāfToolStripMenuItem_Click", null, EventArgs.Empty);
+                    var viewer = Priv.Get<Form>(f, "frmPDF");
+                    Assert.Equal(1, ClsQuran.GiPdf);
+                    Assert.NotSame(first, viewer);
+                    Assert.True(viewer.Visible);
+                    Assert.Matches("^Tj_(Amiri|Ajmi)\\.pdf$", viewer.Text);
+                    viewer.Close();
+                    Assert.Equal(0, ClsQuran.GiPdf);
+                    first = viewer;
+                }
+
+                Priv.Call(f, "showColourcodedTajweedMushāfToolStripMenuItem_Click", null, EventArgs.Empty);
+                var mushaf = Priv.Get<Form>(f, "frmPDF");
+                Priv.Call(f, "mILLENNIUMBIOGRAPHYToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.True(mushaf.IsDisposed);
+                Assert.Equal(2, ClsQuran.GiPdf);
+                Assert.Equal("Biography.pdf", Priv.Get<Form>(f, "frmPDF").Text);
+                Priv.Get<Form>(f, "frmPDF").Close();
             }
-            Assert.Equal(0, ClsQuran.GiPdf);
         }
     }
 }

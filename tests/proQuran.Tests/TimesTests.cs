@@ -8,26 +8,44 @@ using Xunit;
 
 namespace proQuran.Tests
 {
-    public class TimesTests
+    [Collection("data")]
+    public class TimesTests : IDisposable
     {
         // The position of App.config (Latitude, Longitude).
         static readonly GeoCoordinate Position = new GeoCoordinate(21.4225, 39.8262);
+
+        public TimesTests(DataFixture pData) { }
+
+        // Closing the main window closes the databases, which the other tests of the collection use.
+        public void Dispose()
+        {
+            foreach (var db in new[] { ("dbQuran", 1), ("dbUpdts", 2), ("dbLang", 5), ("dbUser", 6) })
+                ClsQuran.GmtdOpenDB(db.Item1, db.Item2);
+        }
+
+        static MdiQuran Start()
+        {
+            var f = new MdiQuran(new string[0]);
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
 
         static DateTime[] Times(DateTime day) => (DateTime[])typeof(FrmTimes)
             .GetMethod("lmtdTimes", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { day, Position });
 
         [Fact]
-        public void PrayerTimesWindowShowsTheDaysTimesWhileHoldingTheAlertItem()
+        public void PrayerTimesOpenFromTheMenuWithTheDaysTimesWhileHoldingTheAlertItem()
         {
-            var item = new ToolStripMenuItem();
-            ClsQuran.GsTmp = "1 Ramadan 1446";
-            using (var owner = new Form())
+            using (var f = Start())
             {
-                var f = new FrmTimes(owner, item, false);
-                f.Show();
+                var item = Priv.Get<ToolStripMenuItem>(f, "prayerAlertToolStripMenuItem");
+                Priv.Call(f, "prayerTimesToolStripMenuItem_Click", null, EventArgs.Empty);
+                var t = ClsQuran.GfFrmPT;
+                Assert.True(t.Visible);
                 Assert.False(item.Enabled);
-                Assert.Equal("1 Ramadan 1446", Priv.Get<Label>(f, "lblHijri").Text);
-                var rows = Priv.Get<ListView>(f, "lvTimes").Items.Cast<ListViewItem>().ToArray();
+                Assert.Equal(Priv.Get<ToolStripStatusLabel>(f, "tsslHijri").Text, Priv.Get<Label>(t, "lblHijri").Text);
+                var rows = Priv.Get<ListView>(t, "lvTimes").Items.Cast<ListViewItem>().ToArray();
                 Assert.Equal(new[] { "Fajr", "Sunrise", "Dhuhr", "Asr", "Maghrib", "Isha" }, rows.Select(r => r.Text));
                 var shown = rows.Select(r => DateTime.ParseExact(r.SubItems[1].Text, "hh\\:mm  tt", CultureInfo.CurrentCulture)).ToArray();
                 for (var i = 1; i < shown.Length; i++)
@@ -35,7 +53,11 @@ namespace proQuran.Tests
                 // Dhuhr is the position's solar noon in local time, within the equation of time.
                 var noon = DateTime.Today.AddHours(12 + TimeZoneInfo.Local.GetUtcOffset(DateTime.Today.AddHours(12)).TotalHours - Position.Longitude / 15);
                 Assert.InRange(shown[2], noon.AddMinutes(-17), noon.AddMinutes(17));
-                f.Close();
+
+                // Again: the open window is brought forward, not a second one made.
+                Priv.Call(f, "prayerTimesToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Same(t, ClsQuran.GfFrmPT);
+                t.Close();
                 Assert.True(item.Enabled);
             }
         }
@@ -54,26 +76,38 @@ namespace proQuran.Tests
         }
 
         [Fact]
-        public void AlertIsArmedForTheNextPrayerStrictlyAfterTheTimeGiven()
+        public void AlertIsArmedForTheNextPrayerAndAgainAfterItFires()
         {
-            ClsQuran.GtwAlert = new Timer();
-            try
+            using (var f = Start())
             {
+                var item = Priv.Get<ToolStripMenuItem>(f, "prayerAlertToolStripMenuItem");
+                Priv.Call(f, "prayerAlertToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.True(ClsQuran.GtwAlert.Enabled);
+                Assert.True(ClsQuran.GdtTod > DateTime.Now);
+                var left = (ClsQuran.GdtTod - DateTime.Now).TotalMilliseconds;
+                Assert.InRange(ClsQuran.GtwAlert.Interval, left - 5000, left + 5000);
+                Priv.Call(f, "supportToolStripMenuItem_DropDownOpened", null, EventArgs.Empty);
+                Assert.Equal("Prayer &Alert set for  " + ClsQuran.GdtTod.ToString("hh\\:mm  tt"), item.Text);
+
+                // The alert fires: the next prayer from three minutes on is armed.
+                Priv.Call(f, "timerAlert_Tick", null, EventArgs.Empty);
+                Assert.True(ClsQuran.GtwAlert.Enabled);
+                Assert.True(ClsQuran.GdtTod > DateTime.Now.AddMinutes(3));
+
                 var today = Times(DateTime.Today);
                 // After Isha: the next day's Fajr.
                 FrmTimes.lmtdPrayerTime(DateTime.Today.AddHours(23).AddMinutes(59));
                 Assert.Equal(Times(DateTime.Today.AddDays(1))[0], ClsQuran.GdtTod);
-                Assert.True(ClsQuran.GtwAlert.Enabled);
-                var left = (ClsQuran.GdtTod - DateTime.Now).TotalMilliseconds;
-                Assert.InRange(ClsQuran.GtwAlert.Interval, left - 5000, left + 5000);
                 // At Fajr itself: not Fajr again, nor sunrise, which is no prayer, but Dhuhr.
                 FrmTimes.lmtdPrayerTime(today[0]);
                 Assert.Equal(today[2], ClsQuran.GdtTod);
                 // During the day: the next prayer of the same day.
                 FrmTimes.lmtdPrayerTime(today[2].AddMinutes(1));
                 Assert.Equal(today[3], ClsQuran.GdtTod);
+
+                Priv.Call(f, "prayerAlertToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.False(ClsQuran.GtwAlert.Enabled);
             }
-            finally { ClsQuran.GtwAlert.Dispose(); }
         }
     }
 }

@@ -1145,6 +1145,8 @@ namespace proQuran
 		{
 			cmdArgs = args;
 			InitializeComponent();
+			// Mono's text boxes bring a menu of their own, which would show instead of contextMenuStripM.
+			txtArabic.ContextMenu = txtText.ContextMenu = null;
 			Icon = Properties.Resources.Quran;
 			contextMenuStripLangs = new ContextMenuStrip(components);
 			contextMenuStripLangs.ItemClicked += contextMenuStripLangs_ItemClicked;

@@ -41,11 +41,14 @@ namespace proQuran.src
         private void LpdDoc_PrintPage(object sender, PrintPageEventArgs e)
         {
             // The whole lines that fit in the margin bounds, broken at words, are drawn; the rest
-            // goes on the next page.
+            // goes on the next page. Drawn in points (the bounds are in hundredths of an inch):
+            // Mono's printer output places text drawn in display units as if they were points.
+            e.Graphics.PageUnit = GraphicsUnit.Point;
+            var bounds = new RectangleF(e.MarginBounds.X * 0.72f, e.MarginBounds.Y * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
             var rest = LsText.Substring(LiNext);
-            e.Graphics.MeasureString(rest, LfFont, e.MarginBounds.Size, StringFormat.GenericTypographic, out var chars, out _);
+            e.Graphics.MeasureString(rest, LfFont, bounds.Size, StringFormat.GenericTypographic, out var chars, out _);
             using (var brush = new SolidBrush(LcColor))
-                e.Graphics.DrawString(rest.Substring(0, chars), LfFont, brush, e.MarginBounds, StringFormat.GenericTypographic);
+                e.Graphics.DrawString(rest.Substring(0, chars), LfFont, brush, bounds, StringFormat.GenericTypographic);
             LiNext += chars;
             e.HasMorePages = chars > 0 && LiNext < LsText.Length;
         }

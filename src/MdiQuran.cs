@@ -1292,7 +1292,8 @@ namespace proQuran
 		/// <summary>
 		/// Fills the chapter, part and station branches of the tree and the chapter list. A chapter
 		/// node reads "n. (name)  meaning  {Arabic name}", its image is 1 for a Makki chapter and 2
-		/// for a Madani one, and every node's Tag is the first verse of its range.
+		/// for a Madani one, and every node's Tag is the first verse of its range. Then the reference
+		/// lists and the blessed names, as tvDB_AfterSelect and lmtdDisplayTitles read them.
 		/// </summary>
 		private void lmtdGetIndexes()
 		{
@@ -1321,6 +1322,44 @@ namespace proQuran
 				while (IQurDataRdr.Read())
 				{
 					tvDB.Nodes[0].Nodes[2].Nodes.Add("Manzil " + IQurDataRdr.GetValue(0)).Tag = Convert.ToInt32(IQurDataRdr.GetValue(1));
+				}
+				lmtdCloseIfOpen();
+			}
+			// A title per row (Tag: its list's band plus its ID) over its verse, or its first ("From") and last ("To") verse.
+			foreach (var list in new[] { (3, "timeID", "timeTitle", "Timeline", 14000), (5, "duaNumber", "duaTitle", "IndexDuas", 10000),
+				(6, "topicNumber", "topicTitle", "IndexTopics", 11000), (7, "situationID", "situationTitle", "IndexSituations", 12000),
+				(8, "truthID", "truthTitle", "IndexTruth", 17000), (9, "dayID", "dayTitle", "IndexJudgement", 15000) })
+			{
+				if ((IQurDataRdr = ClsQuran.GmtdReadDBQ("SELECT [t].[" + list.Item2 + "], [t].[" + list.Item3 + "], [t].[ayatFrom], [f].[surahID], [f].[surahAyatID], [t].[ayatTo], [e].[surahID], [e].[surahAyatID] FROM ([" + list.Item4
+					+ "] AS [t] INNER JOIN [IndexAyat] AS [f] ON [t].[ayatFrom] = [f].[ayatID]) INNER JOIN [IndexAyat] AS [e] ON [t].[ayatTo] = [e].[ayatID] ORDER BY [t].[" + list.Item2 + "];")) == null)
+				{
+					continue;
+				}
+				while (IQurDataRdr.Read())
+				{
+					TreeNode treeNode = tvDB.Nodes[0].Nodes[list.Item1].Nodes.Add(IQurDataRdr.GetValue(0) + ". " + IQurDataRdr.GetValue(1));
+					treeNode.Tag = list.Item5 + Convert.ToInt32(IQurDataRdr.GetValue(0));
+					string text = "Surah " + IQurDataRdr.GetValue(3) + " Ayat " + IQurDataRdr.GetValue(4);
+					if (IQurDataRdr.GetValue(2).Equals(IQurDataRdr.GetValue(5)))
+					{
+						treeNode.Nodes.Add(text).Tag = Convert.ToInt32(IQurDataRdr.GetValue(2));
+						continue;
+					}
+					treeNode.Nodes.Add("From " + text).Tag = Convert.ToInt32(IQurDataRdr.GetValue(2));
+					treeNode.Nodes.Add("To Surah " + IQurDataRdr.GetValue(6) + " Ayat " + IQurDataRdr.GetValue(7)).Tag = Convert.ToInt32(IQurDataRdr.GetValue(5));
+				}
+				lmtdCloseIfOpen();
+			}
+			// The names of Allah, of the Prophet and of the Quran: "n. name (meaning)", Tag the verse.
+			TreeNode[] names = { tvDB.Nodes[0].Nodes[10].Nodes.Add("Names of Allah"), tvDB.Nodes[0].Nodes[10].Nodes.Add("Names of the Prophet"), tvDB.Nodes[0].Nodes[10].Nodes.Add("Names of the Quran") };
+			if ((IQurDataRdr = ClsQuran.GmtdReadDBQ("SELECT [nameID], [Aname], [AnameMeaning], [AnameVerse], [Pname], [PnameMeaning], [PnameVerse], [Qname], [QnameMeaning], [QnameVerse] FROM [99Names] ORDER BY [nameID];")) != null)
+			{
+				while (IQurDataRdr.Read())
+				{
+					for (int i = 0; i < 3; i++)
+					{
+						names[i].Nodes.Add(IQurDataRdr.GetValue(0) + ". " + IQurDataRdr.GetValue(3 * i + 1) + " (" + IQurDataRdr.GetValue(3 * i + 2) + ")").Tag = Convert.ToInt32(IQurDataRdr.GetValue(3 * i + 3));
+					}
 				}
 				lmtdCloseIfOpen();
 			}

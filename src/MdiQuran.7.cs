@@ -617,7 +617,7 @@ namespace proQuran
 
         void lblChapter_DoubleClick(object sender, EventArgs e)
         {
-            int piX = Cursor.Position.X;
+            int piX = PointToClient(Cursor.Position).X;
             // ptMid plus the label's left edge splits the chapter part from the Juz part of the
             // label. Within each part, the midpoint decides between the start and the end of the
             // range.

@@ -6,7 +6,8 @@ using Xunit;
 
 namespace proQuran.Tests
 {
-    /// <summary>PDF/XPS and MP3 export of a range of verses, as the range and export dialogs start them.</summary>
+    /// <summary>PDF/XPS and MP3 export of a range of verses, as the main window and its range and export
+    /// dialogs start them.</summary>
     [Collection("data")]
     public class ExportTests
     {
@@ -27,6 +28,13 @@ namespace proQuran.Tests
             }
         }
 
+        static void Enter(FrmRange pFrm, int pFrom, int pTo)
+        {
+            Priv.Get<RadioButton>(pFrm, "rdoVerses").Checked = true;
+            Priv.Get<TextBox>(pFrm, "txtFromV").Text = pFrom.ToString();
+            Priv.Get<TextBox>(pFrm, "txtToV").Text = pTo.ToString();
+        }
+
         // The range dialog as the main window opens it (GsTmp carries its tables), with verses
         // pFrom to pTo entered.
         static FrmRange Range(int pMode, string pTables, string pVoice2, int pFrom, int pTo)
@@ -34,29 +42,49 @@ namespace proQuran.Tests
             ClsQuran.GiRepeatFrom = 1; ClsQuran.GiRepeatTo = 7;
             ClsQuran.GsTmp = pTables;
             var frm = new FrmRange(pMode, pTo, pVoice2);
-            Priv.Get<RadioButton>(frm, "rdoVerses").Checked = true;
-            Priv.Get<TextBox>(frm, "txtFromV").Text = pFrom.ToString();
-            Priv.Get<TextBox>(frm, "txtToV").Text = pTo.ToString();
+            Enter(frm, pFrom, pTo);
             return frm;
         }
 
         [Fact]
-        public void RangeExportWritesTheVersesInArabicAndTranslation()
+        public void MenuExportWritesTheVersesInArabicAndTranslation()
         {
+            ClsQuran.isCh = ClsQuran.isAy = 1;
             ClsQuran.GsPdf = Path.Combine(sFolder, "Range.txt");
-            using (var frm = Range(2, "ArabicAmiri~English~", "", 2, 4))
-                Priv.Call(frm, "btnExport_Click", null, EventArgs.Empty);
-            Assert.True(ClsExport.pdfThread.Join(60000));
+            using (var frmMain = new MdiQuran(new string[0]))
+            {
+                frmMain.Show();
+                Application.DoEvents();
+                // The menu's range dialog is modal: a timer enters verses 2 to 4 in it and exports.
+                var tmr = new Timer { Interval = 200 };
+                tmr.Tick += (s, e) =>
+                {
+                    FrmRange frm = Application.OpenForms.OfType<FrmRange>().FirstOrDefault();
+                    if (frm == null) return;
+                    tmr.Stop();
+                    Enter(frm, 2, 4);
+                    Priv.Call(frm, "btnExport_Click", null, EventArgs.Empty);
+                };
+                tmr.Start();
+                Priv.Call(frmMain, "exportToPDFOrXPSToolStripMenuItem_Click", null, EventArgs.Empty);
+                tmr.Stop();
+                Assert.True(ClsExport.pdfThread.Join(60000));
+                frmMain.Close();
+            }
+            // Closing the main window closes the databases the other tests use.
+            foreach (var db in new[] { ("dbQuran", 1), ("dbUpdts", 2), ("dbLang", 5), ("dbUser", 6) })
+                ClsQuran.GmtdOpenDB(db.Item1, db.Item2);
 
             string sPdf = Path.Combine(sFolder, "Range.pdf");
             Assert.Equal(sPdf, ClsQuran.GsPdf);
             string sOut = File.ReadAllText(sPdf);
+            Assert.Contains("Contents: ArabicAjmi  English    ", sOut);
             for (int i = 2; i <= 4; i++)
             {
                 Assert.Contains(" (1:" + i + ") ", sOut);
                 Assert.Contains(Verse("English", i), sOut);
                 // The Arabic text is cut before its verse-end mark.
-                string sArabic = Verse("ArabicAmiri", i);
+                string sArabic = Verse("ArabicAjmi", i);
                 Assert.Contains(sArabic.Substring(0, sArabic.IndexOf('﴿') - 1), sOut);
             }
             Assert.DoesNotContain(Verse("English", 5), sOut);

@@ -16,3 +16,5 @@ INSERT INTO French VALUES
 (6223, 'Dieu, Celui dont tous ont besoin.', NULL),
 (6224, 'Il n''a pas engendré et n''a pas été engendré,', NULL),
 (6225, 'et nul n''est égal à Lui.', NULL);
+-- Stored between spaces, as the import writes a translation.
+UPDATE French SET ayatText = ' ' || ayatText || ' ';

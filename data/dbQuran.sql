@@ -388,6 +388,9 @@ INSERT INTO Tafseer VALUES
 (6234, 'The whisperer puts evil thoughts in the heart and withdraws when God is remembered.', NULL),
 (6235, 'The whispering reaches the heart, where intention is formed.', NULL),
 (6236, 'Whisperers may be unseen beings or people.', NULL);
+-- A translation is stored as the import writes it, between spaces: whole-word and beginning searches match its first word.
+UPDATE English SET ayatText = ' ' || ayatText || ' '; UPDATE Urdu SET ayatText = ' ' || ayatText || ' ';
+UPDATE Transliteration SET ayatText = ' ' || ayatText || ' '; UPDATE Tafseer SET ayatText = ' ' || ayatText || ' ';
 CREATE TABLE Commentary (ayatID INTEGER PRIMARY KEY, ayatText TEXT, ayatHash INTEGER);
 INSERT INTO Commentary VALUES
 (1, 'Beginning in His name: every act starts from Him and returns to Him, and the heart that remembers this is at rest.', NULL),

@@ -42,3 +42,5 @@ INSERT INTO [Spanish#Sample] VALUES
 (5, 'Solo a Ti adoramos y solo a Ti pedimos ayuda.'),
 (6, 'Guíanos por el camino recto,'),
 (7, 'el camino de aquellos a quienes has favorecido, no el de los que incurren en Tu ira ni el de los extraviados.');
+-- Stored between spaces, as the import writes a translation.
+UPDATE [Spanish#Sample] SET ayatText = ' ' || ayatText || ' ';

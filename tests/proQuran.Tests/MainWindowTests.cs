@@ -26,7 +26,7 @@ namespace proQuran.Tests
         }
 
         // As at the program's start, where the verse shown first comes from the settings and options.
-        static MdiQuran Start()
+        internal static MdiQuran Start()
         {
             ClsQuran.isCh = ClsQuran.isAy = 1;
             var f = new MdiQuran(new string[0]);
@@ -35,21 +35,21 @@ namespace proQuran.Tests
             return f;
         }
 
-        static T Get<T>(MdiQuran f, string name) => Priv.Get<T>(f, name);
-        static string Text(MdiQuran f, string box) => Get<Control>(f, box).Text;
-        static void Click(MdiQuran f, string handler) => Priv.Call(f, handler, null, EventArgs.Empty);
-        static TreeNode Branch(MdiQuran f, int i) => Get<TreeView>(f, "tvDB").Nodes[0].Nodes[i];
+        internal static T Get<T>(MdiQuran f, string name) => Priv.Get<T>(f, name);
+        internal static string Text(MdiQuran f, string box) => Get<Control>(f, box).Text;
+        internal static void Click(MdiQuran f, string handler) => Priv.Call(f, handler, null, EventArgs.Empty);
+        internal static TreeNode Branch(MdiQuran f, int i) => Get<TreeView>(f, "tvDB").Nodes[0].Nodes[i];
 
         static void Untamper(MdiQuran f) =>
             typeof(MdiQuran).GetField("bTampered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(f, false);
 
-        static void GoTo(MdiQuran f, string verse)
+        internal static void GoTo(MdiQuran f, string verse)
         {
             Get<TextBox>(f, "txtGoto").Text = verse;
             Priv.Call(f, "txtGoto_KeyDown", null, new KeyEventArgs(Keys.Enter));
         }
 
-        static void Search(MdiQuran f, string text)
+        internal static void Search(MdiQuran f, string text)
         {
             Get<TextBox>(f, "txtSearch").Text = text;
             Priv.Call(f, "txtSearch_KeyDown", null, new KeyEventArgs(Keys.Enter));
@@ -71,7 +71,7 @@ namespace proQuran.Tests
             {
                 Assert.Equal("1 : 1", Text(f, "txtGoto"));
                 Assert.Equal(Shipped("ArabicAjmi", 1), Text(f, "txtArabic"));
-                Assert.StartsWith("In the name of God", Text(f, "txtText"));
+                Assert.StartsWith(" In the name of God", Text(f, "txtText"));
                 Assert.Contains("AL-FAATIHA", Text(f, "lblChapter"));
                 Assert.False(Get<bool>(f, "bTampered"));
                 Assert.Equal(ClsQuran.GsTssl, Get<ToolStripStatusLabel>(f, "tsslStatus").Text);
@@ -99,7 +99,7 @@ namespace proQuran.Tests
             {
                 Click(f, "btnNverse_Click");
                 Assert.Equal("1 : 2", Text(f, "txtGoto"));
-                Assert.StartsWith("All praise belongs to God", Text(f, "txtText"));
+                Assert.StartsWith(" All praise belongs to God", Text(f, "txtText"));
                 Click(f, "btnPverse_Click");
                 Assert.Equal("1 : 1", Text(f, "txtGoto"));
                 Click(f, "btnNchapter_Click");
@@ -112,7 +112,7 @@ namespace proQuran.Tests
                 Assert.Equal("112 : 1", Text(f, "txtGoto"));
                 // The chapter's opening line comes before the verse.
                 Assert.Equal(Shipped("ArabicAjmi", 6222, 1) + Shipped("ArabicAjmi", 6222), Text(f, "txtArabic"));
-                Assert.StartsWith("Say: He is God", Text(f, "txtText"));
+                Assert.StartsWith(" Say: He is God", Text(f, "txtText"));
                 Assert.Contains("AL-IKHLAAS", Text(f, "lblChapter"));
                 Assert.False(Get<bool>(f, "bTampered"));
                 f.Close();
@@ -133,11 +133,11 @@ namespace proQuran.Tests
                 Get<TreeView>(f, "tvDB").SelectedNode = found[2];
                 Assert.Equal("114 : 1", Text(f, "txtGoto"));
 
-                // Whole words: "God" between brackets or before punctuation counts (a text's first word has nothing
-                // before it to match), "Merci" inside "Merciful" does not.
+                // Whole words: "God" first, between brackets or before punctuation counts, "Merci" inside "Merciful"
+                // does not.
                 Get<CheckBox>(f, "chkWhole").Checked = true;
                 Search(f, "God");
-                Assert.Equal(new object[] { "1", "2", "6222", "6233" }, Branch(f, 14).Nodes.Cast<TreeNode>().Select(n => n.Tag));
+                Assert.Equal(new object[] { "1", "2", "6222", "6223", "6233" }, Branch(f, 14).Nodes.Cast<TreeNode>().Select(n => n.Tag));
                 Search(f, "Merci");
                 Assert.Empty(Branch(f, 14).Nodes);
                 Assert.Contains("No match found", Text(f, "rtbDesc"));

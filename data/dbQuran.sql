@@ -401,6 +401,8 @@ INSERT INTO Nazool VALUES
 (6222, '[Tirmidhi] The idolaters asked the Prophet to describe the lineage of his Lord; this chapter was the answer.', 6222, NULL),
 (6226, '[Tafsir reports] The two chapters of refuge came down together when the Prophet was troubled by a spell; they were recited over him and he recovered.', 6226, NULL),
 (6231, '[Tafsir reports] Revealed together with the chapter before it: see 113:1.', 6226, NULL);
+-- Every other verse has a row without a note (2 = 0), which disables the Shan-e-Nuzool button.
+INSERT INTO Nazool (ayatID, nazoolVerse) SELECT ayatID, 0 FROM IndexAyat WHERE ayatID NOT IN (SELECT ayatID FROM Nazool);
 
 -- Word study: 1 the word (Ajmi spelling), 2 meaning, 3 detail, 4 root, 5 root meaning, 6 notes, 7-17 grammar.
 CREATE TABLE ArabicWords (wordID INTEGER PRIMARY KEY, ArabicWord TEXT NOT NULL, wordMeaning TEXT, wordDetail TEXT, rootArabic TEXT,

@@ -112,7 +112,7 @@ namespace proQuran.Tests
         public void AdapterReplacesOnlyItsTableAndLocateWraps()
         {
             ClsQuran.GdstRct.Tables.Clear();
-            Assert.Equal(3, ClsQuran.GmtdAdapterTrgt(1, "Nazool", "*", " ", "ORDER BY [ayatID];"));
+            Assert.Equal(6236, ClsQuran.GmtdAdapterTrgt(1, "Nazool", "*", " ", "ORDER BY [ayatID];"));
             Assert.Equal(1, ClsQuran.GmtdAdapterTrgt(2, "Recitation", "*", "WHERE ([ayatID] = 2)", ";"));
             Assert.Equal(1, ClsQuran.GmtdAdapterTrgt(2, "Recitation", "*", "WHERE ([ayatID] = 4)", ";"));
             Assert.Equal(4, Convert.ToInt32(ClsQuran.GdstRct.Tables["Recitation"].Rows.Cast<System.Data.DataRow>().Single()[0]));

@@ -52,6 +52,22 @@ INSERT INTO Stories VALUES
 ('The Prophets', 'The Quran names twenty-five prophets, from Adam to Muhammad.'),
 ('Habil and Qabil (Abel and Cain)', 'The two sons of Adam offered sacrifices; one was accepted, and the other killed his brother out of envy (5:27).'),
 ('People of the Cave', 'Young believers took refuge in a cave and God made them sleep for many years (18:9).'),
+('Harut and Marut', 'Two angels in Babylon who taught people, warning them first that they were a trial (2:102).'),
+('Dwellers of the Town', 'Messengers were sent to a town, and a man came running from its far end to urge his people to follow them (36:13).'),
+('Story of the Heifer', 'The Children of Israel were told to slaughter a cow and kept asking what kind it should be (2:67).'),
+('Moses and Al-Khadir', 'Moses travelled with a servant of God given knowledge from Him, and could not stay patient with his acts (18:65).'),
+('The Story of Qarun (Korah)', 'A man of the people of Moses grew proud of his wealth, and the earth swallowed him and his house (28:76).'),
+('Bilqis (Queen of Sheba)', 'The queen of Sheba received a letter from Solomon, came to him and submitted with him to God (27:23).'),
+('The Story of Saba (Sheba)', 'The people of Sheba turned away from gratitude, and the flood of the dam took their gardens (34:15).'),
+('Uzair (Ezra)', 'A man passed by a ruined town; God made him die for a hundred years and then raised him (2:259).'),
+('Dhul-Qarnain', 'A ruler given power on earth travelled west and east and built a barrier against Gog and Magog (18:83).'),
+('Ya''juj and Ma''juj (Gog and Magog)', 'Two peoples who spread corruption, held back by a barrier until the promise of their Lord comes (18:94).'),
+('The Believer and The Disbeliever', 'Of two men, the owner of two gardens boasted and denied the Hour, and his fruits were destroyed (18:32).'),
+('People of the Garden', 'Owners of a garden swore to harvest it at dawn without giving to the poor, and found it ruined (68:17).'),
+('The Sabbath-Breakers', 'A town by the sea broke the Sabbath by catching the fish that came on that day (7:163).'),
+('Luqman', 'A wise man given wisdom counsels his son: worship God alone, pray, be patient and be humble (31:12).'),
+('People of the Ditch', 'Believers were thrown into a ditch of fire for their faith in God (85:4).'),
+('Barsisa the Worshipper', 'A worshipper led on by Satan step by step, until he disbelieved and was disowned by him (59:16).'),
 ('The Elephant army', 'An army with elephants marched on Makkah and was destroyed by flocks of birds (105:1).');
 -- Benefits of a chapter: 1 physical, 2 spiritual, 3 other.
 CREATE TABLE Benefits (surahID INTEGER PRIMARY KEY, benefitPhysical TEXT, benefitSpiritual TEXT, benefitOther TEXT);

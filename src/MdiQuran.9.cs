@@ -209,7 +209,7 @@ namespace proQuran
                 {
                     // A leading section marker is removed, so the first real word is shown and not
                     // the marker.
-                    if (pSwrd.StartsWith("۞"))
+                    if (pSwrd.StartsWith("۞", StringComparison.Ordinal))
                     {
                         pSwrd = pSwrd.Substring(1);
                         pSwrd = pSwrd.Trim();

@@ -587,9 +587,9 @@ namespace proQuran
                 int mLn = 0;
                 tLnAB = txtArabic.Text;
                 // When the display has a first line, such as Bismillah, the search starts after
-                // it. mLn holds the skipped length, including the two-character newline, so
-                // SelectionStart lands in the full text.
-                if (tLnAB.Contains(Environment.NewLine)) { tLnAB = tLnAB.Substring(tLnAB.IndexOf(Environment.NewLine) + 2); mLn = txtArabic.Text.Length - tLnAB.Length; }
+                // it. mLn holds the skipped length, including the newline, so SelectionStart
+                // lands in the full text.
+                if (tLnAB.Contains(Environment.NewLine)) { tLnAB = tLnAB.Substring(tLnAB.IndexOf(Environment.NewLine) + Environment.NewLine.Length); mLn = txtArabic.Text.Length - tLnAB.Length; }
 
                 int iStx = 0;
                 int i_N = 0;

@@ -24,7 +24,7 @@ namespace proQuran.Tests
             using (var rdr = (pRead ?? ClsQuran.GmtdReadDBQ)("SELECT [ayatText] FROM [" + pTable + "] WHERE [ayatID] = " + pVrs))
             {
                 Assert.True(rdr.Read());
-                return rdr.GetString(0);
+                return rdr.GetString(0).Trim();   // texts are stored between spaces, which the export trims
             }
         }
 

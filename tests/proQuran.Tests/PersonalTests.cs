@@ -101,7 +101,7 @@ namespace proQuran.Tests
 
                 M.Click(f, "usedefaultSettingsToolStripMenuItem_Click");
                 Assert.Contains("Default settings loaded", Status(f));
-                Assert.StartsWith("In the name of God", M.Text(f, "txtText"));
+                Assert.StartsWith("In the name of God", M.Text(f, "txtText").Trim());
                 Assert.False(M.Get<bool>(f, "UsmaniScript"));
                 M.Click(f, "saveCurrentSettingsToolStripMenuItem_Click");
                 f.Close();
@@ -216,10 +216,10 @@ namespace proQuran.Tests
                 var langs = M.Get<ContextMenuStrip>(f, "contextMenuStripLangs");
                 var french = langs.Items.Cast<ToolStripItem>().Single(i => i.Text == "French");
                 Priv.Call(f, "contextMenuStripLangs_ItemClicked", langs, new ToolStripItemClickedEventArgs(french));
-                Assert.Equal("Au nom de Dieu, le Tout Miséricordieux, le Très Miséricordieux.", text.Text);
+                Assert.Equal("Au nom de Dieu, le Tout Miséricordieux, le Très Miséricordieux.", text.Text.Trim());
                 Assert.Equal(Color.Maroon, french.ForeColor);
                 M.Click(f, "btnNverse_Click");
-                Assert.StartsWith("All praise belongs to God", text.Text);
+                Assert.StartsWith("All praise belongs to God", text.Text.Trim());
                 f.Close();
             }
         }

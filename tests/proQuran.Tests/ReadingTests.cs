@@ -143,13 +143,13 @@ namespace proQuran.Tests
                 GoTo(f, "1:2");
                 var text = Get<TextBox>(f, "txtText");
                 Get<RadioButton>(f, "rdoUrdu").Checked = true;
-                Assert.StartsWith("ساری تعریف", text.Text);
+                Assert.StartsWith(" ساری تعریف", text.Text);
                 Assert.Equal(RightToLeft.Yes, text.RightToLeft);
                 Click(f, "tafseerExegesisToolStripMenuItem_Click");
-                Assert.StartsWith("Praise is owed to God alone", text.Text);
+                Assert.StartsWith(" Praise is owed to God alone", text.Text);
                 Assert.StartsWith("Alhamdu lillahi", Text(f, "rtbDesc").Split('\n')[2]);
                 Click(f, "transliterationToolStripMenuItem_Click");
-                Assert.StartsWith("Alhamdu lillahi", text.Text);
+                Assert.StartsWith(" Alhamdu lillahi", text.Text);
                 // A language from the tree replaces the slot that is checked (opening the list checks the one shown);
                 // none checked, nothing changes.
                 Branch(f, 13).Expand();
@@ -169,7 +169,7 @@ namespace proQuran.Tests
                 // A user's imported translation keeps its own background.
                 Get<RadioButton>(f, "rdoEnglish").Checked = true;
                 Select(f, Branch(f, 13).Nodes.Cast<TreeNode>().First(n => n.Text.EndsWith("Spanish#Sample")));
-                Assert.StartsWith("Alabado sea Dios", text.Text);
+                Assert.StartsWith(" Alabado sea Dios", text.Text);
                 Click(f, "changeBackgroundColourToolStripMenuItem_Click");
                 Assert.Contains("Background color cannot be changed", Get<ToolStripStatusLabel>(f, "tsslStatus").Text);
                 f.Close();

@@ -1379,6 +1379,9 @@ namespace proQuran
 					}
 					else
 					{
+						// Past the last verse the position stays on it, so that a later lmtdStatus
+						// (F5, Auto-Advance) does not take it for a recitation running past the end.
+						fromVrs = Math.Min(fromVrs, 6236);
 						btnStop_Click(null, null);
 					}
 					return;

@@ -26,7 +26,7 @@ namespace proQuran.Tests
         }
 
         // As at the program's start, where the verse shown first comes from the settings and options.
-        static MdiQuran Start()
+        internal static MdiQuran Start()
         {
             ClsQuran.isCh = ClsQuran.isAy = 1;
             var f = new MdiQuran(new string[0]);
@@ -35,15 +35,15 @@ namespace proQuran.Tests
             return f;
         }
 
-        static T Get<T>(MdiQuran f, string name) => Priv.Get<T>(f, name);
-        static string Text(MdiQuran f, string box) => Get<Control>(f, box).Text;
-        static void Click(MdiQuran f, string handler) => Priv.Call(f, handler, null, EventArgs.Empty);
-        static TreeNode Branch(MdiQuran f, int i) => Get<TreeView>(f, "tvDB").Nodes[0].Nodes[i];
+        internal static T Get<T>(MdiQuran f, string name) => Priv.Get<T>(f, name);
+        internal static string Text(MdiQuran f, string box) => Get<Control>(f, box).Text;
+        internal static void Click(MdiQuran f, string handler) => Priv.Call(f, handler, null, EventArgs.Empty);
+        internal static TreeNode Branch(MdiQuran f, int i) => Get<TreeView>(f, "tvDB").Nodes[0].Nodes[i];
 
         static void Untamper(MdiQuran f) =>
             typeof(MdiQuran).GetField("bTampered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(f, false);
 
-        static void GoTo(MdiQuran f, string verse)
+        internal static void GoTo(MdiQuran f, string verse)
         {
             Get<TextBox>(f, "txtGoto").Text = verse;
             Priv.Call(f, "txtGoto_KeyDown", null, new KeyEventArgs(Keys.Enter));

@@ -13,10 +13,7 @@ namespace proQuran.Tests
     {
         public static readonly string Site = Path.Combine(Root(), "stubs", "website", "site");
         readonly Process server;
-        int requests;
-
-        /// <summary>The requests the stand-in has answered so far.</summary>
-        public int Requests => requests;
+        public int Requests;   // answered so far
 
         static string Root()
         {
@@ -30,7 +27,7 @@ namespace proQuran.Tests
             int port = new Uri("http://" + ClsQuran.Llwebsite).Port;
             server = Process.Start(new ProcessStartInfo("bash", $"\"{Path.Combine(Site, "..", "serve")}\" {port}")
             { UseShellExecute = false, RedirectStandardError = true });
-            server.ErrorDataReceived += (s, e) => { if (e.Data?.Contains("\"GET ") == true) Interlocked.Increment(ref requests); };
+            server.ErrorDataReceived += (s, e) => { if (e.Data?.Contains("\"GET ") == true) Interlocked.Increment(ref Requests); };
             server.BeginErrorReadLine();
             for (int i = 0; i < 100; i++)
             {

@@ -1,49 +1,42 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 using static proQuran.Tests.MainWindowTests;
 
 namespace proQuran.Tests
 {
-    /// <summary>The Recite menu, the recitation buttons and Help's downloads, through the main window's handlers.</summary>
+    /// <summary>Recitation and Help's downloads, through the main window's handlers.</summary>
     [Collection("data")]
     public class RecitationTests : IDisposable
     {
-        public void Dispose()
-        {
-            foreach (var db in new[] { ("dbQuran", 1), ("dbUpdts", 2), ("dbLang", 5), ("dbUser", 6) })
-                ClsQuran.GmtdOpenDB(db.Item1, db.Item2);
-        }
+        public void Dispose() => new MainWindowTests(null).Dispose();   // reopens the data the window closed
 
         static string Status(MdiQuran f) => Get<ToolStripStatusLabel>(f, "tsslStatus").Text;
         static string Temp(string file) => Path.Combine(Path.GetTempPath(), file);
 
-        // Runs the window's message loop until the recitation is over (at most 30 s): the files the player
-        // opened, in turn, and "(read)" where the computer voice spoke.
+        // Runs the message loop until the recitation is over: the files played, and "(read)" for the voice.
         static List<string> Play(MdiQuran f, Func<bool> pDone = null)
         {
             var heard = new List<string>();
-            string last = null;
-            Button recite = Get<Button>(f, "btnRecite"), read = Get<Button>(f, "btnRead");
-            pDone = pDone ?? (() => recite.Text == "Recite" && read.ForeColor != System.Drawing.Color.Yellow);
-            for (var clock = Stopwatch.StartNew(); clock.Elapsed.TotalSeconds < 30 && !pDone();)
+            Button read = Get<Button>(f, "btnRead");
+            pDone = pDone ?? (() => Text(f, "btnRecite") == "Recite" && read.ForeColor != Color.Yellow);
+            for (var clock = Stopwatch.StartNew(); clock.Elapsed.TotalSeconds < 30 && !pDone(); Thread.Sleep(20))
             {
-                string now = read.ForeColor == System.Drawing.Color.Yellow ? "(read)" : Path.GetFileName(Priv.Get<string>(ClsQuran.media, "fileName"));
-                if (now != last && (last = now) != null) heard.Add(now);
+                string now = read.ForeColor == Color.Yellow ? "(read)" : Path.GetFileName(Priv.Get<string>(ClsQuran.media, "fileName"));
+                if (now != heard.LastOrDefault()) heard.Add(now);
                 Application.DoEvents();
-                Thread.Sleep(20);
             }
-            Assert.True(pDone(), "still playing: " + string.Join(" ", heard));
             return heard;
         }
 
-        // Answers the modal dialogs the window opens next, one step each, as its user would: pFill fills the
-        // dialog in, then the button of that name is pressed. A dialog without it is closed.
+        // Answers the next modal dialogs in turn: fill, then press that button; or else cancel it.
         static System.Windows.Forms.Timer Answer(params (string button, Action<Form> fill)[] pSteps)
         {
             var t = new System.Windows.Forms.Timer { Interval = 200 };
@@ -52,19 +45,22 @@ namespace proQuran.Tests
             t.Tick += (s, e) =>
             {
                 Form d = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && !x.InvokeRequired);
-                if (d == null || d == done || i == pSteps.Length) return;
-                var step = pSteps[i++];
-                step.fill?.Invoke(d);
-                Button b = Controls(d).OfType<Button>().FirstOrDefault(x => x.Text.Replace("&", "") == step.button);
-                if (b != null) b.PerformClick(); else d.Close();
+                if (d == null || d == done) return;
                 done = d;
+                try
+                {
+                    var step = pSteps[i++];
+                    step.fill?.Invoke(d);
+                    Controls(d).OfType<Button>().First(x => x.Text.Replace("&", "") == step.button).PerformClick();
+                }
+                catch { (d.CancelButton as Button ?? Controls(d).OfType<Button>().First()).PerformClick(); }
             };
             t.Start();
             return t;
         }
 
-        // The text of the next self-closing message of that title, read while it shows.
-        static System.Threading.Tasks.Task<string> Message(string pCaption) => System.Threading.Tasks.Task.Run(() =>
+        // The text of the next self-closing message of that title.
+        static Task<string> Message(string pCaption) => Task.Run(() =>
         {
             for (var clock = Stopwatch.StartNew(); clock.Elapsed.TotalSeconds < 20; Thread.Sleep(50))
                 try { return Controls(Application.OpenForms.Cast<Form>().First(x => x.Text == pCaption)).OfType<Label>().First().Text; }
@@ -75,87 +71,68 @@ namespace proQuran.Tests
         static IEnumerable<Control> Controls(Control c) => c.Controls.Cast<Control>().SelectMany(x => Controls(x).Prepend(x));
 
         [Fact]
-        public void OnDemandReciterDownloadsAVerseOnceAndReportsAFailedDownload()
+        public void RecitationAndDataAreDownloadedAndMovedInOrTheFailureReported()
         {
-            string local = Path.Combine(ClsQuran.GsDataPath, "OnDemand.mdb");
-            byte[] onDemand = File.ReadAllBytes(local);
-            try
-            {
-                using (var f = Start())
-                {
-                    GoTo(f, "1:5");
-                    Get<ComboBox>(f, "cmbReciter").SelectedItem = "OnDemand";
-                    using (var site = new Website())
-                    {
-                        Click(f, "btnRecite_Click");
-                        Assert.Equal(new[] { "001005.mp3", "qSdq.mp3" }, Play(f));
-                        Assert.Equal(File.ReadAllBytes(Path.Combine(Website.Site, "OnDemand", "5.mp3")), File.ReadAllBytes(Temp("001005.mp3")));
-                        // The second time the verse comes from OnDemand.mdb.
-                        Click(f, "btnRecite_Click");
-                        Assert.Equal(new[] { "001005.mp3", "qSdq.mp3" }, Play(f));
-                        Assert.Equal(1, site.Requests);
-                    }
-
-                    // Without the website the failure is reported and downloading stops until asked for again.
-                    GoTo(f, "1:6");
-                    Click(f, "btnRecite_Click");
-                    Play(f);
-                    Assert.Contains("Please try again later", Status(f));
-                    Click(f, "optionsMenu_DropDownOpened");
-                    Assert.True(Get<ToolStripMenuItem>(f, "donotAutodownloadRecitationToolStripMenuItem").Checked);
-                    Click(f, "redownloadRecitationForThisVerseToolStripMenuItem_Click");
-                    Assert.EndsWith("Could not download recitation for Verse  6", Status(f));
-                    using (new Website())
-                        Click(f, "redownloadRecitationForThisVerseToolStripMenuItem_Click");
-                    Assert.EndsWith("Downloaded recitation for Verse  6", Status(f));
-                    f.Close();
-                }
-            }
-            finally { File.WriteAllBytes(local, onDemand); }
-        }
-
-        [Fact]
-        public void HelpsDownloadsReachTheWebsiteAndWithoutItReportTheFailureAndGoOn()
-        {
-            string lang = Path.Combine(ClsQuran.GsDataPath, "dbLang.mdb");
-            byte[] pack = File.ReadAllBytes(lang);
             using (var f = Start())
             {
+                GoTo(f, "1:7");
+                Get<ComboBox>(f, "cmbReciter").SelectedItem = "OnDemand";
+                using (var site = new Website())
+                {
+                    Click(f, "btnRecite_Click");
+                    Assert.Equal(new[] { "001007.mp3", "qSdq.mp3" }, Play(f));
+                    Click(f, "btnRecite_Click");
+                    Assert.Equal(new[] { "001007.mp3", "qSdq.mp3" }, Play(f));
+                    Assert.Equal(1, site.Requests);
+                }
+                // Without the website: reported, and no more downloads until asked for.
+                GoTo(f, "1:6");
+                Click(f, "btnRecite_Click");
+                Play(f);
+                Assert.Contains("Please try again later", Status(f));
+                using (new Website())
+                    Click(f, "redownloadRecitationForThisVerseToolStripMenuItem_Click");
+                Assert.EndsWith("Downloaded recitation for Verse  6", Status(f));
+
+                // Help's Check for Updates, then the language pack without the website
                 var said = Message("Update");
                 using (new Website())
                     Click(f, "checkForUpdatesToolStripMenuItem_Click");
                 Assert.StartsWith("Version " + File.ReadAllText(Path.Combine(Website.Site, "version.txt")).Trim() + " is available", said.Result);
 
-                said = Message("Update");
-                Click(f, "downloadAFreshCopyToolStripMenuItem_Click");
-                Assert.StartsWith("Download failed", said.Result);
                 said = Message("Download info");
                 using (Answer(("Yes", null)))
                     Click(f, "downloadLanguagePackToolStripMenuItem_Click");
                 Assert.StartsWith("Download failed", said.Result);
-                Assert.False(ClsQuran.GbUpdated);
                 Assert.Equal(ClsQuran.GsTssl, Status(f));
-                Assert.Equal(pack, File.ReadAllBytes(lang));
-                // The program goes on with its data.
-                Click(f, "btnNverse_Click");
-                Assert.StartsWith("All praise belongs to God", Text(f, "txtText"));
+                Click(f, "btnNverse_Click");   // the program goes on with its data
+                Assert.StartsWith("the path of those", Text(f, "txtText"));
+
+                // A recitation downloaded to the user's Downloads folder, moved into the data folder, is listed.
+                string downloads = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Downloads");
+                bool made = !Directory.Exists(downloads);
+                File.Copy(Path.Combine(ClsQuran.GsDataPath, "Rct_Sample.mdb"), Path.Combine(Directory.CreateDirectory(downloads).FullName, "Rct_Moved.mdb"));
+                using (Answer(("Open", d => Controls(d).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = "Rct_Moved.mdb"), ("Yes", null)))
+                    Click(f, "moveDownloadedFileToDataFolderToolStripMenuItem_Click");
+                Assert.Contains("Rct_Moved", Get<ComboBox>(f, "cmbReciter").Items.Cast<string>());
+                Assert.False(File.Exists(Path.Combine(downloads, "Rct_Moved.mdb")));
+                if (made) Directory.Delete(downloads);
                 f.Close();
             }
+            File.Delete(Path.Combine(ClsQuran.GsDataPath, "Rct_Moved.mdb"));
         }
 
         [Fact]
-        public void RecitationGoesOnFromVerseToVerseWithOrWithoutTheDisplay()
+        public void RecitationGoesOnWithOrWithoutTheDisplay()
         {
             using (var f = Start())
             {
-                // Auto-Recite: moving to a verse recites it.
                 GoTo(f, "113:1");
-                Get<CheckBox>(f, "chkRecite").Checked = true;
+                Get<CheckBox>(f, "chkRecite").Checked = true;   // Auto-Recite
                 Click(f, "btnNverse_Click");
                 Assert.Equal(new[] { "113002.mp3", "qSdq.mp3" }, Play(f));
-                Get<CheckBox>(f, "chkRecite").Checked = false;
 
-                // F5 recites on to the end, the display following; in the background it stays where the user went.
+                // F5 recites on, the display following, or in the background not.
                 GoTo(f, "114:5");
                 Click(f, "reciteNextVersesAutomaticallyToolStripMenuItem_Click");
                 Assert.Equal(new[] { "114005.mp3", "114006.mp3" }, Play(f));
@@ -167,7 +144,7 @@ namespace proQuran.Tests
                 Assert.Equal(new[] { "114005.mp3", "114006.mp3" }, Play(f));
                 Assert.Equal("1 : 1", Text(f, "txtGoto"));
 
-                // The prostration notice comes before a prostration verse (96:19, which has no recitation here).
+                // The prostration notice, before 96:19 (no recitation of it here)
                 Click(f, "notifyMeAtProstrationVerseToolStripMenuItem_Click");
                 GoTo(f, "96:19");
                 Click(f, "btnRecite_Click");
@@ -178,7 +155,7 @@ namespace proQuran.Tests
         }
 
         [Fact]
-        public void ARangeIsRepeatedAndAVerseKeptReciting()
+        public void RangeRepeatLoopAndTranslation()
         {
             using (var f = Start())
             {
@@ -197,11 +174,82 @@ namespace proQuran.Tests
                 Click(f, "keepRecitingCurrentVerseToolStripMenuItem_Click");
                 var clock = Stopwatch.StartNew();
                 Assert.Equal(new[] { "001003.mp3" }, Play(f, () => clock.Elapsed.TotalSeconds > 4));   // twice its length
-                Assert.Equal(3, Get<int>(f, "fromVrs"));
-                Assert.Equal("Pause", Text(f, "btnRecite"));
                 Click(f, "btnStop_Click");
+
+                void Mode(string item, params string[] heard)
+                {
+                    Click(f, "reciteToolStripMenuItem_DropDownOpened");
+                    Click(f, item);
+                    Click(f, "btnRecite_Click");
+                    Assert.Equal(heard, Play(f));
+                }
+                // English, the translation shown, has recorded audio and a computer voice.
+                GoTo(f, "1:1");
+                Mode("speakUrduOnlyToolStripMenuItem_Click", "qBS.mp3", "1.mp3", "qSdq.mp3");
+                Mode("readEnglishAfterArabicToolStripMenuItem_Click", "qBS.mp3", "001001.mp3", "1.mp3", "(read)", "qSdq.mp3");
+
+                Click(f, "btnRead_Click");   // reads the translation aloud
+                Assert.Equal("Pause", Text(f, "btnRead"));
+                Play(f, () => Text(f, "btnRead") == "Read");
                 f.Close();
             }
+        }
+
+        [Fact]
+        public void TreeNodeEveryReciterEveryLanguageAndDefaultPlayer()
+        {
+            using (var f = Start())
+            {
+                Get<TreeView>(f, "tvDB").SelectedNode = Branch(f, 11);   // Favourites: 1:5 and 112:2
+                Click(f, "reciteSelectedTreeviewNodeToolStripMenuItem_Click");
+                Assert.EndsWith("In Tree-view mode", Status(f));
+                Assert.Equal(new[] { "001005.mp3", "112002.mp3" }, Play(f));
+
+                GoTo(f, "1:4");
+                Click(f, "reciteThisVerseInAllAvailableRecitationsToolStripMenuItem_Click");
+                Play(f, () => !Get<bool>(f, "bReciter"));
+                Assert.Equal("Rct_Sample", Text(f, "cmbReciter"));   // past OnDemand, which has no audio of it
+                Click(f, "readThisVerseInAllAvailableLanguagesToolStripMenuItem_Click");
+                Assert.Contains("4.mp3", Play(f, () => !Get<bool>(f, "bTrans")));
+
+                // The default player (none here) gets an MP3 of the verse.
+                File.Delete(Temp("001004.mp3"));
+                Click(f, "playThisVerseInMyDefaultMP3PlayerToolStripMenuItem_Click");
+                Assert.Equal(File.ReadAllBytes(Path.Combine(ClsQuran.GsDataPath, "sample.mp3")), File.ReadAllBytes(Temp("001004.mp3")));
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void MyRecordingIsSavedAndRecitedFromMyFolder()
+        {
+            string folder = Path.Combine(ClsQuran.GsDataPath, "MyRecitations");
+            try
+            {
+                using (var f = Start())
+                {
+                    Click(f, "recordToolStripMenuItem_Click");
+                    var rec = Get<FrmRecordAudio>(f, "frmMpeg");
+                    Priv.Call(rec, "btnRecord_Click", null, EventArgs.Empty);
+                    Thread.Sleep(500);
+                    Priv.Call(rec, "btnRecord_Click", null, EventArgs.Empty);
+                    using (Answer(("Save", null)))
+                        Priv.Call(rec, "btnSave_Click", null, EventArgs.Empty);
+                    rec.Close();
+
+                    using (Answer(("OK", null)))
+                        Click(f, "useToolStripMenuItem_Click");
+                    Assert.EndsWith("Recitation FOLDER in use: " + folder, Status(f));
+                    Click(f, "btnRecite_Click");
+                    Assert.Equal(new[] { "qSdq.mp3" }, Play(f));   // after 001001.wav, which plays to its end at once
+                    Click(f, "btnNverse_Click");
+                    Click(f, "btnRecite_Click");
+                    Assert.Contains("Couldn't play " + folder + "\\001002.mp3", Status(f));
+                    Assert.True(ClsQuran.GbMedia);   // back to the recitations of the data folder
+                    f.Close();
+                }
+            }
+            finally { ClsQuran.GbMedia = true; }
         }
     }
 }

@@ -13,7 +13,7 @@ namespace proQuran.Tests
     {
         public static readonly string Site = Path.Combine(Root(), "stubs", "website", "site");
         readonly Process server;
-        public int Requests;   // answered so far
+        public int Requests;
 
         static string Root()
         {

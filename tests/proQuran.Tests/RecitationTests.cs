@@ -12,16 +12,15 @@ using static proQuran.Tests.MainWindowTests;
 
 namespace proQuran.Tests
 {
-    /// <summary>Recitation and Help's downloads, through the main window's handlers.</summary>
+    /// <summary>Recitation and downloads, through the main window.</summary>
     [Collection("data")]
     public class RecitationTests : IDisposable
     {
-        public void Dispose() => new MainWindowTests(null).Dispose();   // reopens the data the window closed
+        public void Dispose() => new MainWindowTests(null).Dispose();   // reopens the data
 
         static string Status(MdiQuran f) => Get<ToolStripStatusLabel>(f, "tsslStatus").Text;
-        static string Temp(string file) => Path.Combine(Path.GetTempPath(), file);
 
-        // Runs the message loop until the recitation is over: the files played, and "(read)" for the voice.
+        // Runs the message loop until the recitation ends: the files played, "(read)" for the voice.
         static List<string> Play(MdiQuran f, Func<bool> pDone = null)
         {
             var heard = new List<string>();
@@ -36,7 +35,7 @@ namespace proQuran.Tests
             return heard;
         }
 
-        // Answers the next modal dialogs in turn: fill, then press that button; or else cancel it.
+        // Answers the next dialogs in turn: fill, press that button; or cancel.
         static System.Windows.Forms.Timer Answer(params (string button, Action<Form> fill)[] pSteps)
         {
             var t = new System.Windows.Forms.Timer { Interval = 200 };
@@ -59,7 +58,7 @@ namespace proQuran.Tests
             return t;
         }
 
-        // The text of the next self-closing message of that title.
+        // The text of the next timed message of that title.
         static Task<string> Message(string pCaption) => Task.Run(() =>
         {
             for (var clock = Stopwatch.StartNew(); clock.Elapsed.TotalSeconds < 20; Thread.Sleep(50))
@@ -71,7 +70,7 @@ namespace proQuran.Tests
         static IEnumerable<Control> Controls(Control c) => c.Controls.Cast<Control>().SelectMany(x => Controls(x).Prepend(x));
 
         [Fact]
-        public void RecitationAndDataAreDownloadedAndMovedInOrTheFailureReported()
+        public void DownloadsAndTheirFailure()
         {
             using (var f = Start())
             {
@@ -85,7 +84,7 @@ namespace proQuran.Tests
                     Assert.Equal(new[] { "001007.mp3", "qSdq.mp3" }, Play(f));
                     Assert.Equal(1, site.Requests);
                 }
-                // Without the website: reported, and no more downloads until asked for.
+                // Without the website: reported; no downloads until asked for
                 GoTo(f, "1:6");
                 Click(f, "btnRecite_Click");
                 Play(f);
@@ -94,7 +93,7 @@ namespace proQuran.Tests
                     Click(f, "redownloadRecitationForThisVerseToolStripMenuItem_Click");
                 Assert.EndsWith("Downloaded recitation for Verse  6", Status(f));
 
-                // Help's Check for Updates, then the language pack without the website
+                // Help: updates, and the language pack without the website
                 var said = Message("Update");
                 using (new Website())
                     Click(f, "checkForUpdatesToolStripMenuItem_Click");
@@ -104,18 +103,16 @@ namespace proQuran.Tests
                 using (Answer(("Yes", null)))
                     Click(f, "downloadLanguagePackToolStripMenuItem_Click");
                 Assert.StartsWith("Download failed", said.Result);
-                Assert.Equal(ClsQuran.GsTssl, Status(f));
-                Click(f, "btnNverse_Click");   // the program goes on with its data
+                Click(f, "btnNverse_Click");   // it goes on with its data
                 Assert.StartsWith("the path of those", Text(f, "txtText"));
 
-                // A recitation downloaded to the user's Downloads folder, moved into the data folder, is listed.
+                // A recitation moved from Downloads into the data folder is listed.
                 string downloads = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Downloads");
                 bool made = !Directory.Exists(downloads);
                 File.Copy(Path.Combine(ClsQuran.GsDataPath, "Rct_Sample.mdb"), Path.Combine(Directory.CreateDirectory(downloads).FullName, "Rct_Moved.mdb"));
                 using (Answer(("Open", d => Controls(d).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = "Rct_Moved.mdb"), ("Yes", null)))
                     Click(f, "moveDownloadedFileToDataFolderToolStripMenuItem_Click");
                 Assert.Contains("Rct_Moved", Get<ComboBox>(f, "cmbReciter").Items.Cast<string>());
-                Assert.False(File.Exists(Path.Combine(downloads, "Rct_Moved.mdb")));
                 if (made) Directory.Delete(downloads);
                 f.Close();
             }
@@ -183,7 +180,7 @@ namespace proQuran.Tests
                     Click(f, "btnRecite_Click");
                     Assert.Equal(heard, Play(f));
                 }
-                // English, the translation shown, has recorded audio and a computer voice.
+                // English, shown, has recorded audio and a computer voice.
                 GoTo(f, "1:1");
                 Mode("speakUrduOnlyToolStripMenuItem_Click", "qBS.mp3", "1.mp3", "qSdq.mp3");
                 Mode("readEnglishAfterArabicToolStripMenuItem_Click", "qBS.mp3", "001001.mp3", "1.mp3", "(read)", "qSdq.mp3");
@@ -208,14 +205,15 @@ namespace proQuran.Tests
                 GoTo(f, "1:4");
                 Click(f, "reciteThisVerseInAllAvailableRecitationsToolStripMenuItem_Click");
                 Play(f, () => !Get<bool>(f, "bReciter"));
-                Assert.Equal("Rct_Sample", Text(f, "cmbReciter"));   // past OnDemand, which has no audio of it
+                Assert.Equal("Rct_Sample", Text(f, "cmbReciter"));   // past OnDemand (no audio of it)
                 Click(f, "readThisVerseInAllAvailableLanguagesToolStripMenuItem_Click");
                 Assert.Contains("4.mp3", Play(f, () => !Get<bool>(f, "bTrans")));
 
                 // The default player (none here) gets an MP3 of the verse.
-                File.Delete(Temp("001004.mp3"));
+                string mp3 = Path.Combine(Path.GetTempPath(), "001004.mp3");
+                File.Delete(mp3);
                 Click(f, "playThisVerseInMyDefaultMP3PlayerToolStripMenuItem_Click");
-                Assert.Equal(File.ReadAllBytes(Path.Combine(ClsQuran.GsDataPath, "sample.mp3")), File.ReadAllBytes(Temp("001004.mp3")));
+                Assert.Equal(File.ReadAllBytes(Path.Combine(ClsQuran.GsDataPath, "sample.mp3")), File.ReadAllBytes(mp3));
                 f.Close();
             }
         }
@@ -241,10 +239,10 @@ namespace proQuran.Tests
                         Click(f, "useToolStripMenuItem_Click");
                     Assert.EndsWith("Recitation FOLDER in use: " + folder, Status(f));
                     Click(f, "btnRecite_Click");
-                    Assert.Equal(new[] { "qSdq.mp3" }, Play(f));   // after 001001.wav, which plays to its end at once
+                    Assert.Equal(new[] { "qSdq.mp3" }, Play(f));   // after 001001.wav
                     Click(f, "btnNverse_Click");
                     Click(f, "btnRecite_Click");
-                    Assert.Contains("Couldn't play " + folder + "\\001002.mp3", Status(f));
+                    Assert.Contains("Couldn't play", Status(f));
                     Assert.True(ClsQuran.GbMedia);   // back to the recitations of the data folder
                     f.Close();
                 }

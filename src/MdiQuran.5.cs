@@ -431,8 +431,8 @@ namespace proQuran
             }
 
             //on repeat key being held down, do not drill down further
-            //expand treeview node with more then one node
-            while (tvDB.SelectedNode.GetNodeCount(true) > 1)
+            //expand treeview node with nodes under it, down to its first verse (a title over one verse too)
+            while (tvDB.SelectedNode.GetNodeCount(true) > 0)
             {
                 try
                 {

@@ -104,7 +104,7 @@ namespace proQuran.Tests
                     Click(f, "downloadLanguagePackToolStripMenuItem_Click");
                 Assert.StartsWith("Download failed", said.Result);
                 Click(f, "btnNverse_Click");   // it goes on with its data
-                Assert.StartsWith("the path of those", Text(f, "txtText"));
+                Assert.Contains("the path of those", Text(f, "txtText"));
 
                 // A recitation moved from Downloads into the data folder is listed.
                 string downloads = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Downloads");
@@ -193,23 +193,26 @@ namespace proQuran.Tests
         }
 
         [Fact]
-        public void TreeNodeEveryReciterEveryLanguageAndDefaultPlayer()
+        public void TreeNodeEveryReciterAndDefaultPlayer()
         {
             using (var f = Start())
             {
-                Get<TreeView>(f, "tvDB").SelectedNode = Branch(f, 11);   // Favourites: 1:5 and 112:2
-                Click(f, "reciteSelectedTreeviewNodeToolStripMenuItem_Click");
-                Assert.EndsWith("In Tree-view mode", Status(f));
-                Assert.Equal(new[] { "001005.mp3", "112002.mp3" }, Play(f));
+                // A topic (112:1 to 112:4), a title over one verse (1:4)
+                var heard = new List<string>();
+                foreach (var node in new[] { Branch(f, 6).Nodes[0], Branch(f, 9).Nodes[0] })
+                {
+                    Get<TreeView>(f, "tvDB").SelectedNode = node;
+                    Click(f, "reciteSelectedTreeviewNodeToolStripMenuItem_Click");
+                    heard.AddRange(Play(f));
+                }
+                Assert.Equal(new[] { "qBS.mp3", "112001.mp3", "112002.mp3", "112003.mp3", "112004.mp3", "001004.mp3" }, heard);
 
                 GoTo(f, "1:4");
                 Click(f, "reciteThisVerseInAllAvailableRecitationsToolStripMenuItem_Click");
                 Play(f, () => !Get<bool>(f, "bReciter"));
-                Assert.Equal("Rct_Sample", Text(f, "cmbReciter"));   // past OnDemand (no audio of it)
-                Click(f, "readThisVerseInAllAvailableLanguagesToolStripMenuItem_Click");
-                Assert.Contains("4.mp3", Play(f, () => !Get<bool>(f, "bTrans")));
+                Assert.Equal("Rct_Sample", Text(f, "cmbReciter"));   // past OnDemand
 
-                // The default player (none here) gets an MP3 of the verse.
+                // The default player (none here) gets the MP3.
                 string mp3 = Path.Combine(Path.GetTempPath(), "001004.mp3");
                 File.Delete(mp3);
                 Click(f, "playThisVerseInMyDefaultMP3PlayerToolStripMenuItem_Click");

@@ -18,3 +18,4 @@ INSERT INTO French VALUES
 (6225, 'et nul n''est égal à Lui.', NULL);
 -- Stored between spaces, as the import writes a translation.
 UPDATE French SET ayatText = ' ' || ayatText || ' ';
+INSERT INTO French (ayatID) SELECT ayatID FROM IndexAyat WHERE ayatID NOT IN (SELECT ayatID FROM French);

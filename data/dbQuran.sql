@@ -430,3 +430,11 @@ INSERT INTO Languages (langName, RtoL, langFntNm, langFntSz, langTranslator, lan
 ('Urdu', -1, 'Times New Roman', 16, 'Sample', NULL, 'ur-PK'),
 ('Transliteration', 0, 'Times New Roman', 14, 'Sample', NULL, 'en-US'),
 ('Tafseer', 0, 'Times New Roman', 14, 'Sample', NULL, 'en-US');
+-- Every verse has its row; verses without sample text have none (NULL), as extraction expects.
+INSERT INTO ArabicAmiri (ayatID) SELECT ayatID FROM IndexAyat WHERE ayatID NOT IN (SELECT ayatID FROM ArabicAmiri);
+INSERT INTO ArabicAjmi (ayatID) SELECT ayatID FROM IndexAyat WHERE ayatID NOT IN (SELECT ayatID FROM ArabicAjmi);
+INSERT INTO ArabicPlain (ayatID) SELECT ayatID FROM IndexAyat WHERE ayatID NOT IN (SELECT ayatID FROM ArabicPlain);
+INSERT INTO English (ayatID) SELECT ayatID FROM IndexAyat WHERE ayatID NOT IN (SELECT ayatID FROM English);
+INSERT INTO Urdu (ayatID) SELECT ayatID FROM IndexAyat WHERE ayatID NOT IN (SELECT ayatID FROM Urdu);
+INSERT INTO Transliteration (ayatID) SELECT ayatID FROM IndexAyat WHERE ayatID NOT IN (SELECT ayatID FROM Transliteration);
+INSERT INTO Tafseer (ayatID) SELECT ayatID FROM IndexAyat WHERE ayatID NOT IN (SELECT ayatID FROM Tafseer);

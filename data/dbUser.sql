@@ -44,3 +44,4 @@ INSERT INTO [Spanish#Sample] VALUES
 (7, 'el camino de aquellos a quienes has favorecido, no el de los que incurren en Tu ira ni el de los extraviados.');
 -- Stored between spaces, as the import writes a translation.
 UPDATE [Spanish#Sample] SET ayatText = ' ' || ayatText || ' ';
+INSERT INTO [Spanish#Sample] (ayatID) SELECT ayatID FROM IndexAyat WHERE ayatID NOT IN (SELECT ayatID FROM [Spanish#Sample]);

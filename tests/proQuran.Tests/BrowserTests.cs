@@ -12,8 +12,7 @@ namespace proQuran.Tests
         // Closing the main window closes the databases, which the other tests of the collection use.
         public void Dispose()
         {
-            foreach (var db in new[] { ("dbQuran", 1), ("dbUpdts", 2), ("dbLang", 5), ("dbUser", 6) })
-                ClsQuran.GmtdOpenDB(db.Item1, db.Item2);
+            DataFixture.Open();
         }
 
         [Fact]

@@ -22,6 +22,12 @@ namespace proQuran.Tests
             ClsQuran.GsDataPath = Folder;
             ClsQuran.GsOptfn = Path.Combine(Folder, Path.GetFileName(sOptfn));
             ClsQuran.GsRestart = Path.Combine(Folder, Path.GetFileName(sRestart));
+            Open();
+        }
+
+        // Opens the four databases as the program does at start; closing the main window closes them.
+        internal static void Open()
+        {
             foreach (var db in new[] { ("dbQuran", 1), ("dbUpdts", 2), ("dbLang", 5), ("dbUser", 6) })
                 Assert.True(ClsQuran.GmtdOpenDB(db.Item1, db.Item2), db.Item1 + ": " + ClsQuran.GsDBmsg);
         }

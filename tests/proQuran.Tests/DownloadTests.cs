@@ -63,13 +63,6 @@ namespace proQuran.Tests
             Assert.True(ClsQuran.GmtdOpenDB("OnDemand", 3));
         }
 
-        // lmtdDownloadData closes the databases opened at start, as the restart that follows would.
-        static void Reopen()
-        {
-            ClsQuran.GmtdOpenDB("dbQuran", 1); ClsQuran.GmtdOpenDB("dbUpdts", 2);
-            ClsQuran.GmtdOpenDB("dbLang", 5); ClsQuran.GmtdOpenDB("dbUser", 6);
-        }
-
         [Fact]
         public void OnDemandDownloadsAVerseAndStoresItForTheNextRecital()
         {
@@ -118,7 +111,7 @@ namespace proQuran.Tests
             {
                 ClsQuran.GbUpdated = false;
                 if (!File.Exists(Local("dbLang"))) File.Copy(Path.Combine(Website.Site, "Data", "dbLang.mdb"), Local("dbLang"));
-                Reopen();
+                DataFixture.Open();
             }
         }
 
@@ -141,7 +134,7 @@ namespace proQuran.Tests
                 ClsQuran.GbUpdated = false;
                 File.Copy(Path.Combine(Website.Site, "Data", "dbUser.mdb"), Local("dbUser"), true);
                 if (!File.Exists(Local("dbQuran"))) File.Copy(Path.Combine(Website.Site, "Data", "dbQuran.mdb"), Local("dbQuran"));
-                Reopen();
+                DataFixture.Open();
             }
         }
 

@@ -72,8 +72,7 @@ namespace proQuran.Tests
                 frmMain.Close();
             }
             // Closing the main window closes the databases the other tests use.
-            foreach (var db in new[] { ("dbQuran", 1), ("dbUpdts", 2), ("dbLang", 5), ("dbUser", 6) })
-                ClsQuran.GmtdOpenDB(db.Item1, db.Item2);
+            DataFixture.Open();
 
             string sPdf = Path.Combine(sFolder, "Range.pdf");
             Assert.Equal(sPdf, ClsQuran.GsPdf);

@@ -21,8 +21,7 @@ namespace proQuran.Tests
         // Closing the window closes the databases, which the other tests of the collection use.
         public void Dispose()
         {
-            foreach (var db in new[] { ("dbQuran", 1), ("dbUpdts", 2), ("dbLang", 5), ("dbUser", 6) })
-                ClsQuran.GmtdOpenDB(db.Item1, db.Item2);
+            DataFixture.Open();
         }
 
         // As at the program's start, where the verse shown first comes from the settings and options.

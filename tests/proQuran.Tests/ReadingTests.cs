@@ -18,8 +18,7 @@ namespace proQuran.Tests
         public void Dispose()
         {
             ClsQuran.GiRRvlu = 10;
-            foreach (var db in new[] { ("dbQuran", 1), ("dbUpdts", 2), ("dbLang", 5), ("dbUser", 6) })
-                ClsQuran.GmtdOpenDB(db.Item1, db.Item2);
+            DataFixture.Open();
         }
 
         static void Key(MdiQuran f, Keys key) => Priv.Call(f, "MdiQuran_KeyDown", null, new KeyEventArgs(key));

@@ -16,8 +16,7 @@ namespace proQuran.Tests
 
         public void Dispose()
         {
-            foreach (var db in new[] { ("dbQuran", 1), ("dbUpdts", 2), ("dbLang", 5), ("dbUser", 6) })
-                ClsQuran.GmtdOpenDB(db.Item1, db.Item2);
+            DataFixture.Open();
         }
 
         static string[] Rows(MdiQuran f) => Branch(f, 14).Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();

@@ -22,26 +22,6 @@ namespace proQuran.Tests
 
         static string Status(MdiQuran f) => M.Get<ToolStripStatusLabel>(f, "tsslStatus").Text;
 
-        // Presses a button (after filling its text box) of the next dialog, as the user would.
-        static void Answer(string pButton, string pText = null)
-        {
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                var d = Application.OpenForms.Cast<Form>().FirstOrDefault(x => !(x is MdiQuran));
-                if (d == null)
-                    return;
-                timer.Stop();
-                if (pText != null)
-                    Controls(d).OfType<TextBox>().First().Text = pText;
-                Controls(d).OfType<Button>().First(x => x.Text.Replace("&", "") == pButton).PerformClick();
-            };
-            timer.Start();
-        }
-
-        static System.Collections.Generic.IEnumerable<Control> Controls(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x)));
-
         [Fact]
         public void NoteIsAttachedShownLocatedAndRemoved()
         {
@@ -119,8 +99,8 @@ namespace proQuran.Tests
             {
                 Assert.Equal((int)(DateTime.Today.Ticks / TimeSpan.TicksPerDay % 6236) + 1, M.Get<int>(f, "isVrs"));
                 // The serial number of the bookmark, in the dialog the option opens.
-                Answer("OK", "2");
-                M.Click(f, "autoLoadBookmarkToolStripMenuItem_Click");
+                using (Dialogs.Answer(("OK", d => Dialogs.Controls(d).OfType<TextBox>().First().Text = "2")))
+                    M.Click(f, "autoLoadBookmarkToolStripMenuItem_Click");
                 Assert.Equal("Chapters of refuge", ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "BM"));
                 f.Close();
             }
@@ -187,8 +167,8 @@ namespace proQuran.Tests
             using (var f = M.Start())
             {
                 string text = Words(M.Text(f, "rtbDesc")), printed = null;
-                Answer("OK");
-                M.Click(f, "printAllToolStripMenuItem_Click");
+                using (Dialogs.Answer(("OK", null)))
+                    M.Click(f, "printAllToolStripMenuItem_Click");
                 for (var clock = Stopwatch.StartNew(); printed != text && clock.Elapsed.TotalSeconds < 60; System.Threading.Thread.Sleep(500))
                     foreach (string pdf in Directory.GetFiles(folder).Except(before))
                         using (var p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true }))

@@ -8,6 +8,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
+using static proQuran.Tests.Dialogs;
 using static proQuran.Tests.MainWindowTests;
 
 namespace proQuran.Tests
@@ -35,29 +36,6 @@ namespace proQuran.Tests
             return heard;
         }
 
-        // Answers the next dialogs in turn: fill, press that button; or cancel.
-        static System.Windows.Forms.Timer Answer(params (string button, Action<Form> fill)[] pSteps)
-        {
-            var t = new System.Windows.Forms.Timer { Interval = 200 };
-            Form done = null;
-            int i = 0;
-            t.Tick += (s, e) =>
-            {
-                Form d = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && !x.InvokeRequired);
-                if (d == null || d == done) return;
-                done = d;
-                try
-                {
-                    var step = pSteps[i++];
-                    step.fill?.Invoke(d);
-                    Controls(d).OfType<Button>().First(x => x.Text.Replace("&", "") == step.button).PerformClick();
-                }
-                catch { (d.CancelButton as Button ?? Controls(d).OfType<Button>().First()).PerformClick(); }
-            };
-            t.Start();
-            return t;
-        }
-
         // The text of the next timed message of that title.
         static Task<string> Message(string pCaption) => Task.Run(() =>
         {
@@ -67,7 +45,6 @@ namespace proQuran.Tests
             return null;
         });
 
-        static IEnumerable<Control> Controls(Control c) => c.Controls.Cast<Control>().SelectMany(x => Controls(x).Prepend(x));
 
         [Fact]
         public void DownloadsAndTheirFailure()

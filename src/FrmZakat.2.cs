@@ -104,7 +104,8 @@ namespace proQuran {
 
         private void btnLoad_Click(object sender, EventArgs e) {
             var d = new ValueScope { sbZ = File.Exists(ZakatFile) ? File.ReadAllText(ZakatFile) : "", owner = this };
-            for (int t = 1; t < txtBoxes.Length; t++) lmtdReadValue(txtBoxes[t], ref d);
+            // Past the file's end lmtdReadValue shows "0" without recomputing, so each box is taken in again.
+            for (int t = 1; t < txtBoxes.Length; t++) { lmtdReadValue(txtBoxes[t], ref d); lmtdRecalc(txtBoxes[t]); }
         }
 
         private void FrmZakat_FormClosing(object sender, FormClosingEventArgs e) {

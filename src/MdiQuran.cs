@@ -1277,8 +1277,11 @@ namespace proQuran
 		protected override void WndProc(ref Message m)
 		{
 			base.WndProc(ref m);
-			// MCI_NOTIFY_SUCCESSFUL (1): the clip played to its end. A stop or close gives another code.
-			if (m.Msg == ClsAudio.MM_MCINOTIFY && m.WParam.ToInt32() == 1)
+			// MCI_NOTIFY_SUCCESSFUL (1): the clip played to its end. MCI_NOTIFY_ABORTED (4): it was stopped
+			// or closed, which goes on only where Auto-Recite was ticked again after the stop, so that
+			// sync mode restarts from the newly shown verse; the user's Stop unticks it.
+			int code = m.WParam.ToInt32();
+			if (m.Msg == ClsAudio.MM_MCINOTIFY && (code == 1 || code == 4 && chkRecite.Checked && btnRecite.Text == "Recite"))
 			{
 				if (bTrans)
 				{
@@ -1617,7 +1620,10 @@ namespace proQuran
 
 		private void lmtdLocalVoice()
 		{
-			lmtdVoice(biLocalVoice);
+			// The language as the file in Data spells it, where the file system tells capitals apart.
+			string file = Directory.GetFiles(ClsQuran.GsDataPath).Select(Path.GetFileNameWithoutExtension)
+				.FirstOrDefault(n => n.Equals("Voice_" + biLocalVoice, StringComparison.OrdinalIgnoreCase));
+			lmtdVoice(file == null ? biLocalVoice : file.Substring(6));
 		}
 
 		private bool lmtdLangInUse(string pLang)

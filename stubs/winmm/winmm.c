@@ -2,7 +2,9 @@
    command strings ClsAudio sends. There is no microphone or audio output here, so recording
    gives silence of the recorded length and playing an MP3 or WAV only lasts the file's duration.
    "play ... notify" hands MM_MCINOTIFY for the window to the procedure set by mciSetNotify
-   (MciNotify.cs), which posts it as Windows does. Built by proQuran.csproj with gcc. */
+   (MciNotify.cs), which posts it as Windows does: successful at the end, aborted on a stop or
+   close before it. kernel32's SetThreadExecutionState stands in for the power manager.
+   Built by proQuran.csproj with gcc. */
 #include <ctype.h>
 #include <pthread.h>
 #include <stdint.h>
@@ -17,6 +19,7 @@ static const char *modes[] = { "stopped", "playing", "paused", "recording" };
 
 #define MM_MCINOTIFY 0x3B9
 #define MCI_NOTIFY_SUCCESSFUL 1
+#define MCI_NOTIFY_ABORTED 4
 #define MCIERR_UNRECOGNIZED_COMMAND 261
 #define MCIERR_INVALID_DEVICE_NAME 263
 #define MCIERR_FILE_NOT_FOUND 275
@@ -38,6 +41,7 @@ static device devs[16];
 static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
 static pthread_cond_t changed = PTHREAD_COND_INITIALIZER;
 static int volume = 50;
+static struct { void *hwnd; intptr_t id; } aborted;   /* a notify run that stop or close ended */
 
 void mciSetNotify(notify_proc proc) { notifier = proc; }
 int waveOutGetNumDevs(void) { return 1; }
@@ -46,6 +50,15 @@ void keybd_event(uint8_t vk, uint8_t scan, uint32_t flags, int extra)
 {
     if (vk == 0xAF && volume < 100) volume += 2;   /* VK_VOLUME_UP */
     if (vk == 0xAE && volume > 0) volume -= 2;     /* VK_VOLUME_DOWN */
+}
+
+/* The power manager: keeps a continuous state and returns the previous one, as Windows does. */
+uint32_t SetThreadExecutionState(uint32_t flags)
+{
+    static uint32_t state = 0x80000000u;   /* ES_CONTINUOUS: nothing required */
+    uint32_t previous = state;
+    if (flags & 0x80000000u) state = flags;
+    return previous;
 }
 
 static double now(void)
@@ -173,6 +186,17 @@ static void *player(void *arg)
     return NULL;
 }
 
+/* Ends a run early; a pending notify is reported as aborted once the lock is let go. */
+static void end_run(device *d)
+{
+    d->gen++;
+    if (d->notify) {
+        aborted.hwnd = d->hwnd;
+        aborted.id = d - devs + 1;
+        d->notify = 0;
+    }
+}
+
 static int save(device *d, const char *path)
 {
     uint32_t size = (uint32_t)(elapsed(d) * d->byterate) / d->align * d->align;
@@ -222,7 +246,7 @@ static int run(char w[][1024], int n, char *ret, int retlen, void *hwnd)
     if (!d) return MCIERR_INVALID_DEVICE_NAME;
     if (!strcasecmp(verb, "close")) {
         d->used = 0;
-        d->gen++;
+        end_run(d);
     } else if (!strcasecmp(verb, "set")) {
         for (int i = 2; i + 1 < n; i++) {
             int *field = !strcasecmp(w[i], "bitspersample") ? &d->bits : !strcasecmp(w[i], "channels") ? &d->channels
@@ -236,7 +260,7 @@ static int run(char w[][1024], int n, char *ret, int retlen, void *hwnd)
     } else if (!strcasecmp(verb, "stop")) {
         d->position = elapsed(d);
         d->mode = STOPPED;
-        d->gen++;
+        end_run(d);
     } else if (!strcasecmp(verb, "save")) {
         return n > 2 ? save(d, w[2]) : MCIERR_FILE_NOT_SAVED;
     } else if (!strcasecmp(verb, "play")) {
@@ -279,8 +303,12 @@ int64_t mciSendString(const char *command, char *ret, int retlen, void *hwnd)
     static char words[32][1024];
     pthread_mutex_lock(&lock);
     int n = split(command ? command : "", words, 32);
+    aborted.id = 0;
     int result = n ? run(words, n, ret, retlen, hwnd) : MCIERR_UNRECOGNIZED_COMMAND;
+    void *to = aborted.hwnd;
+    intptr_t id = aborted.id;
     pthread_cond_broadcast(&changed);
     pthread_mutex_unlock(&lock);
+    if (id && notifier) notifier(to, MM_MCINOTIFY, MCI_NOTIFY_ABORTED, id);
     return result;
 }

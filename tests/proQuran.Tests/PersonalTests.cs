@@ -208,6 +208,9 @@ namespace proQuran.Tests
         {
             using (var f = M.Start())
             {
+                M.Click(f, "preventSleepScreenSaverToolStripMenuItem_Click");
+                var sleep = M.Get<ToolStripMenuItem>(f, "preventSleepScreenSaverToolStripMenuItem");
+                Assert.True(sleep.Checked && !sleep.Enabled);   // the call succeeded
                 M.Click(f, "alwaysOnTopToolStripMenuItem_Click");
                 Assert.True(f.TopMost);
                 M.Click(f, "minimizeToTrayToolStripMenuItem_Click");

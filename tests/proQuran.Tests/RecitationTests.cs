@@ -86,14 +86,22 @@ namespace proQuran.Tests
                 // A recitation moved from Downloads into the data folder is listed.
                 string downloads = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Downloads");
                 bool made = !Directory.Exists(downloads);
-                File.Copy(Path.Combine(ClsQuran.GsDataPath, "Rct_Sample.mdb"), Path.Combine(Directory.CreateDirectory(downloads).FullName, "Rct_Moved.mdb"));
-                using (Answer(("Open", d => Controls(d).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = "Rct_Moved.mdb"), ("Yes", null)))
-                    Click(f, "moveDownloadedFileToDataFolderToolStripMenuItem_Click");
+                void MoveIn(string pFrom, string pName)
+                {
+                    File.Copy(Path.Combine(ClsQuran.GsDataPath, pFrom), Path.Combine(Directory.CreateDirectory(downloads).FullName, pName));
+                    using (Answer(("Open", d => Controls(d).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = pName), ("Yes", null)))
+                        Click(f, "moveDownloadedFileToDataFolderToolStripMenuItem_Click");
+                }
+                MoveIn("Rct_Sample.mdb", "Rct_Moved.mdb");
                 Assert.Contains("Rct_Moved", Get<ComboBox>(f, "cmbReciter").Items.Cast<string>());
+                // So is a translation audio, whatever the capitals of its name.
+                MoveIn("Voice_Urdu.mdb", "Voice_French.mdb");
+                Assert.EndsWith("Translation audio  Voice_French", Status(f));
                 if (made) Directory.Delete(downloads);
                 f.Close();
             }
             File.Delete(Path.Combine(ClsQuran.GsDataPath, "Rct_Moved.mdb"));
+            File.Delete(Path.Combine(ClsQuran.GsDataPath, "Voice_French.mdb"));
         }
 
         [Fact]
@@ -105,6 +113,19 @@ namespace proQuran.Tests
                 Get<CheckBox>(f, "chkRecite").Checked = true;   // Auto-Recite
                 Click(f, "btnNverse_Click");
                 Assert.Equal(new[] { "113002.mp3", "qSdq.mp3" }, Play(f));
+
+                // A move while a verse is recited recites the shown verse; Stop ends it, nothing after.
+                Get<CheckBox>(f, "chkRecite").Checked = true;
+                Click(f, "btnNverse_Click");
+                Click(f, "btnPverse_Click");
+                Assert.Equal("Pause", Text(f, "btnRecite"));
+                Assert.Equal(new[] { "113002.mp3", "qSdq.mp3" }, Play(f));
+                Get<CheckBox>(f, "chkRecite").Checked = true;
+                Click(f, "btnNverse_Click");
+                Click(f, "btnStop_Click");
+                var clock = Stopwatch.StartNew();
+                Assert.Equal(new[] { "113003.mp3" }, Play(f, () => clock.Elapsed.TotalSeconds > 3));
+                Assert.Equal("Recite", Text(f, "btnRecite"));
 
                 // F5 recites on, the display following, or in the background not.
                 GoTo(f, "114:5");

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -55,6 +56,13 @@ namespace proQuran.Tests
                 Assert.Equal("100", Priv.Get<TextBox>(f, "txtS1").Text);
                 Assert.Equal("200.00", Shown(f, "lblS1"));
                 Assert.Equal("4.00", Shown(f, "lblZP"));    // 2.5% of 200, less 1 paid in advance
+
+                // A short file: what it lacks is 0, and no amount entered before stays.
+                Enter(f, "txtC1", "1000");
+                File.WriteAllText(Path.Combine(ClsQuran.GsDataPath, "Zakat.txt"), "Zakat~10~x~");
+                Priv.Call(f, "btnLoad_Click", null, EventArgs.Empty);
+                Assert.Equal("0.00", Shown(f, "lblC1"));
+                Assert.Equal("0.00", Shown(f, "lblZP"));
             }
         }
     }

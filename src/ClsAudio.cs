@@ -60,9 +60,10 @@ namespace proQuran
         {
             try
             {
-                // Sends a key-down of the media volume-up key, letting the system change the
-                // master volume one step.
+                // Sends a key-down and key-up (KEYEVENTF_KEYUP, 2) of the media volume-up key,
+                // letting the system change the master volume one step.
                 keybd_event(0xAF, 0, 0, 0);
+                keybd_event(0xAF, 0, 2, 0);
             }
             catch
             {
@@ -76,6 +77,7 @@ namespace proQuran
             try
             {
                 keybd_event(0xAE, 0, 0, 0);
+                keybd_event(0xAE, 0, 2, 0);
             }
             catch
             {
@@ -193,9 +195,9 @@ namespace proQuran
                 {
                     string cmd = "Close " + mediaName;
                     mciSendString(cmd, null, 0, IntPtr.Zero);
-                    // isPaused is not reset here, so Resume after a later Play still depends on
-                    // the earlier pause state.
+                    // A closed file is no longer paused, so Pause acts again on the next Play.
                     isOpen = false;
+                    isPaused = false;
                 }
             }
             catch
@@ -342,8 +344,8 @@ namespace proQuran
                 reader.Dispose();
             }
             rBtn = pBtn;
-            // Empty text leaves the disposed reader in place; later Pause or Resume checks its
-            // State.
+            // Empty text leaves the disposed reader in place; later Pause or Resume read its State
+            // inside their try, as a disposed reader throws there.
             if (!String.IsNullOrWhiteSpace(pTxt))
             {
                 reader = new SpeechSynthesizer();
@@ -390,9 +392,9 @@ namespace proQuran
                     {
                     }
                 }
-                // The label is set after Speak returns, so in synchronous mode it shows "Pause"
-                // once reading has already ended.
-                rBtn.Text = "Pause";
+                // Synchronous speech has already ended here and raises no SpeakCompleted, so the
+                // button goes straight back to its idle label.
+                if (pSync) reader_Next(); else rBtn.Text = "Pause";
                 // The handler is attached after speaking began and only on this new synthesizer.
                 reader.SpeakCompleted +=
                     new EventHandler<SpeakCompletedEventArgs>(reader_SpeakCompleted);
@@ -417,30 +419,30 @@ namespace proQuran
         {
             // Pause only applies while speaking, so the label changes only when the state allows
             // it.
-            if (reader != null && reader.State == SynthesizerState.Speaking)
+            try
             {
-                try 
+                if (reader != null && reader.State == SynthesizerState.Speaking)
                 {
                     reader.Pause();
                     rBtn.Text = "Resume";
-                } 
-                catch (Exception) 
-                { }
+                }
             }
+            catch (Exception)
+            { }
         }
 
         public void reader_Resume()
         {
-            if (reader != null && reader.State == SynthesizerState.Paused)
+            try
             {
-                try 
+                if (reader != null && reader.State == SynthesizerState.Paused)
                 {
                     reader.Resume();
                     rBtn.Text = "Pause";
-                } 
-                catch (Exception) 
-                { }
+                }
             }
+            catch (Exception)
+            { }
         }
 
         public void reader_Stop()

@@ -82,6 +82,18 @@ namespace proQuran
         // INIT FOR EXPORT
         private static Boolean lmtdInit()
         {
+            // An export still running is aborted, and its end waited for, before the shared array
+            // and the output file are reset. The empty catch also covers the first export, when
+            // mpThread has not been created yet.
+            try
+            {
+                if (mpThread.IsAlive)
+                {
+                    mpThread.Abort();
+                    mpThread.Join();
+                }
+            }
+            catch { }
             mpRslt = false;
             fleTo = ClsQuran.GsMP3;
 
@@ -113,15 +125,6 @@ namespace proQuran
             // after it. Example: verses 10 to 12 give LiRows 3 and 10 slots, with recitation in 1,
             // 4, 7, translation in 2, 5, 8 and voice in 3, 6, 9.
             mpArray = new byte[LiRows * 3 + 1][];
-
-            // The empty catch also covers the first export, when mpThread has not been created
-            // yet.
-            try
-            {
-                if (mpThread.IsAlive)
-                    mpThread.Abort();
-            }
-            catch { }
             return true;
         }
 
@@ -381,6 +384,8 @@ namespace proQuran
                 }
                 catch (Exception e)
                 {
+                    // A write that fails, even of the closing clip, leaves the file incomplete.
+                    mpRslt = false;
                     ClsQuran.GsTmp = e.Message;
                 }
                 finally

@@ -99,6 +99,11 @@ namespace proQuran
                 catch { }
                 appWord = new Microsoft.Office.Interop.Word.Application();
             }
+            // Any export still running is aborted, and its end (which quits its Word) waited for,
+            // before the new one starts, because both share the static fields, Word and the same
+            // temporary file.
+            try { if (pdfThread.IsAlive) { pdfThread.Abort(); pdfThread.Join(); } }
+            catch { }
             pdfRslt = false;
             // The temporary document has a fixed name, so only one export can use it at a time.
             fleFr = Path.Combine(Environment.GetEnvironmentVariable("Temp"), "qExpt.doc");
@@ -140,10 +145,6 @@ namespace proQuran
             // this export.
             pmtdResetWord();
             LiFrom = ClsQuran.GiRepeatFrom; LiTo = ClsQuran.GiRepeatTo; LiRows = LiTo - LiFrom + 1;
-            // Any export still running is aborted before the new one starts, because both share
-            // the static fields and the same temporary file.
-            try { if (pdfThread.IsAlive) pdfThread.Abort(); }
-            catch { }
             return true;
         }
 

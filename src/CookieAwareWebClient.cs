@@ -7,8 +7,9 @@ namespace proQuran
     public class CookieAwareWebClient : WebClient
     {
         /// <summary>
-        /// One raw string per host, with path and port ignored. A host with nothing stored gives
-        /// null.
+        /// One Cookie header per host, with path and port ignored. A host with nothing stored gives
+        /// null. Each Set-Cookie value stored keeps its name=value pair, without its attributes, in
+        /// place of an earlier pair of the same name.
         /// </summary>
         class CookieContainer
         {
@@ -26,7 +27,11 @@ namespace proQuran
                 }
                 set
                 {
-                    _cookies[url.Host] = value;
+                    string pair = value.Split(';')[0].Trim();
+                    List<string> pairs = new List<string>((this[url] ?? "").Split(new[] { "; " }, StringSplitOptions.RemoveEmptyEntries));
+                    pairs.RemoveAll(p => p.Split('=')[0] == pair.Split('=')[0]);
+                    pairs.Add(pair);
+                    _cookies[url.Host] = string.Join("; ", pairs);
                 }
             }
         }
@@ -58,15 +63,12 @@ namespace proQuran
             string[] cookies = response.Headers.GetValues("Set-Cookie");
             if (cookies != null && cookies.Length > 0)
             {
-                string cookie = "";
+                // Each Set-Cookie value is added to what is stored for the host of the final
+                // response URI. After a redirect it is stored under the target host.
                 foreach (string c in cookies)
                 {
-                    cookie += c;
+                    this.cookies[response.ResponseUri] = c;
                 }
-                // All Set-Cookie values are joined as they are, with no separator, and replace
-                // whatever was stored for the host of the final response URI. After a redirect the
-                // string is stored under the target host.
-                this.cookies[response.ResponseUri] = cookie;
             }
             return response;
         }
@@ -78,12 +80,10 @@ namespace proQuran
             string[] cookies = response.Headers.GetValues("Set-Cookie");
             if (cookies != null && cookies.Length > 0)
             {
-                string cookie = "";
                 foreach (string c in cookies)
                 {
-                    cookie += c;
+                    this.cookies[response.ResponseUri] = c;
                 }
-                this.cookies[response.ResponseUri] = cookie;
             }
             return response;
         }

@@ -195,17 +195,20 @@ namespace proQuran
             if (iRows > 12500)
             {
                 // A TopMost owner keeps the question above this dialog, which may itself be
-                // TopMost.
-                if (MessageBox.Show(new Form { TopMost = true }, "The size you have chosen may take a very long time!" + Environment.NewLine + Environment.NewLine + "Do you wish to continue?", "Review please...", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                // TopMost; it is disposed once answered.
+                using (Form fmOwner = new Form { TopMost = true })
                 {
-                    return;
-                }
-                else
-                {
-                    // After a confirmed large export the file is not opened automatically, and the
-                    // red text shows why the box was cleared.
-                    chkOpen.Checked = false;
-                    chkOpen.ForeColor = Color.Red;
+                    if (MessageBox.Show(fmOwner, "The size you have chosen may take a very long time!" + Environment.NewLine + Environment.NewLine + "Do you wish to continue?", "Review please...", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                    {
+                        return;
+                    }
+                    else
+                    {
+                        // After a confirmed large export the file is not opened automatically, and the
+                        // red text shows why the box was cleared.
+                        chkOpen.Checked = false;
+                        chkOpen.ForeColor = Color.Red;
+                    }
                 }
             }
 

@@ -153,8 +153,9 @@ namespace proQuran{
 			Cursor.Current = Cursors.WaitCursor;
 			lmtdExtractMP3s();
 			// Runs before lmtdCloseDB because it uses the same connection. It adds an extra
-			// 000000.mp3 only when iType is 2 and the range wrote at least one file.
-			if (iType == 2 && PiCounter > 0) lmtdAuz(6237);
+			// 000000.mp3 only when iType is 2 and the extraction wrote at least one file without
+			// an error.
+			if (iType == 2 && PiCounter > 0 && string.IsNullOrWhiteSpace(ErrMsg)) lmtdAuz(6237);
 			lmtdCloseDB();
 			if (string.IsNullOrWhiteSpace(ErrMsg)) {
 				lmtdMsg(PiCounter.ToString() + " MP3 files extracted.");
@@ -458,6 +459,7 @@ namespace proQuran{
 			txtFrom.Text = iV.ToString();
 			FrmRange fr = new FrmRange(4, iV, string.Empty);
 			fr.ShowDialog();
+			fr.Dispose();
 			// The range is taken over only when the dialog sets ClsQuran.GbTmp.
 			if (ClsQuran.GbTmp) {
 				txtFrom.Text = ClsQuran.GiRepeatFrom.ToString();

@@ -184,6 +184,7 @@ namespace proQuran
                 {
                     if (Convert.ToInt32(IImpoDataRdr.GetValue(0)) != pMxRows)
                     {
+                        lmtdCloseIfOpen();
                         lmtdMesg("Table doesn't have the requisite rows", true, pLbl);
                         return false;
                     }
@@ -200,6 +201,7 @@ namespace proQuran
                 return false;
             }
 
+            lmtdCloseIfOpen();
             lmtdCloseDB();
             return true;
         }
@@ -455,6 +457,7 @@ namespace proQuran
                 if (Convert.ToInt32(IImpoDataRdr.GetValue(0)) != pRows)
                 {
                     ErrMsg = "Row index mismatch.";
+                    lmtdCloseIfOpen();
                     return false;
                 }
             }
@@ -603,8 +606,9 @@ namespace proQuran
                 {
                     iRE = com.ExecuteNonQuery();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    lmtdMsg(ex.Message);
                 }
 
                 if (iRE > 0)
@@ -719,7 +723,7 @@ namespace proQuran
             lmtdMsg("Importing text ...");
             PiCounter = 0;
             string sVrs, sCT = "UPDATE [" + PsTbl + "] SET [ayatText] = ";
-            int iRE, i = 0;
+            int iRE = 0, i = 0;
             using (StreamReader srRn = new StreamReader(PsFile))
             {
                 while ((sVrs = srRn.ReadLine()) != null)
@@ -740,7 +744,8 @@ namespace proQuran
             }
 
             lmtdMsg(i.ToString() + " records Imported");
-            return true;
+            // A failed update (-1) stopped the import early.
+            return iRE != -1;
 
             // local methods
             bool fm()
@@ -1195,6 +1200,7 @@ namespace proQuran
 
             FrmRange f = new FrmRange(4, iTm, string.Empty);
             f.ShowDialog();
+            f.Dispose();
             if (ClsQuran.GbTmp)
             {
                 txtFrom.Text = ClsQuran.GiRepeatFrom.ToString();

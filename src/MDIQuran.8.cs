@@ -527,9 +527,13 @@ namespace proQuran
 
         private void clearAllFavouritesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // A topmost owner keeps the confirmation in front, and "No" is the default button.
-            if (MessageBox.Show(new Form { TopMost = true }, "Clear all favourites?", "Confirmation please", MessageBoxButtons.YesNo,
-                    MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No) return;
+            // A topmost owner keeps the confirmation in front, and "No" is the default button. The
+            // owner is disposed once answered.
+            using (Form fmOwner = new Form { TopMost = true })
+            {
+                if (MessageBox.Show(fmOwner, "Clear all favourites?", "Confirmation please", MessageBoxButtons.YesNo,
+                        MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No) return;
+            }
             Cursor.Current = Cursors.WaitCursor;
             // Only rows that are currently favourites are updated. Afterwards the favourites tree
             // is loaded again and collapsed.

@@ -49,10 +49,14 @@ namespace proQuran
             {
                 tsslStatus.Text = ClsQuran.GsTssl + ClsQuran.GsDBmsg; return;
             }
-            // The throwaway TopMost owner keeps the confirmation above other windows.
-            if (MessageBox.Show(new Form() { TopMost = true }, "Compact " + sDBfile + "?", "Confirmation please", MessageBoxButtons.YesNo) == DialogResult.No)
+            // The throwaway TopMost owner keeps the confirmation above other windows; like the
+            // owners of the other confirmations here, it is disposed once answered.
+            using (Form fmOwner = new Form() { TopMost = true })
             {
-                tsslStatus.Text = ClsQuran.GsTssl + ClsQuran.GsDBmsg; return;
+                if (MessageBox.Show(fmOwner, "Compact " + sDBfile + "?", "Confirmation please", MessageBoxButtons.YesNo) == DialogResult.No)
+                {
+                    tsslStatus.Text = ClsQuran.GsTssl + ClsQuran.GsDBmsg; return;
+                }
             }
 
             tsslStatus.Text = ClsQuran.GsTssl + " Compacting DB, please wait... ";
@@ -153,8 +157,11 @@ namespace proQuran
 
         private void clearHistoryToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (MessageBox.Show(new Form() { TopMost = true }, "Clear history?", "Confirmation please", MessageBoxButtons.YesNo,
-                                MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No) { return; }
+            using (Form fmOwner = new Form() { TopMost = true })
+            {
+                if (MessageBox.Show(fmOwner, "Clear history?", "Confirmation please", MessageBoxButtons.YesNo,
+                                    MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No) { return; }
+            }
 
             Cursor.Current = Cursors.WaitCursor;
 
@@ -208,9 +215,12 @@ namespace proQuran
             // An existing target is overwritten only after confirmation, which defaults to No.
             if (File.Exists(lsFileName))
             {
-                if (MessageBox.Show(new Form() { TopMost = true }, "Overwrite " + lsFileName + "?", "File exists",
-                                    MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
-                { return; }
+                using (Form fmOwner = new Form() { TopMost = true })
+                {
+                    if (MessageBox.Show(fmOwner, "Overwrite " + lsFileName + "?", "File exists",
+                                        MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                    { return; }
+                }
 
                 if (!pmtdFileMove(lsMDB, lsFileName)) { return; }
 
@@ -233,9 +243,12 @@ namespace proQuran
                 return;
             }
 
-            if (MessageBox.Show(new Form() { TopMost = true }, "Move " + lsMDB + Environment.NewLine + "To " +
-                         ClsQuran.GsDataPath + "?", "Confirmation please", MessageBoxButtons.YesNo) == DialogResult.No)
-            { return; }
+            using (Form fmOwner = new Form() { TopMost = true })
+            {
+                if (MessageBox.Show(fmOwner, "Move " + lsMDB + Environment.NewLine + "To " +
+                             ClsQuran.GsDataPath + "?", "Confirmation please", MessageBoxButtons.YesNo) == DialogResult.No)
+                { return; }
+            }
 
             if (!pmtdFileMove(lsMDB, lsFileName)) { return; }
 
@@ -268,7 +281,7 @@ namespace proQuran
                                 lmtdLocalVoice(); tsslStatus.Text = ClsQuran.GsTssl + " Translation audio  " + ClsQuran.GsVoice;
                             }
                         }
-                        catch { return; }
+                        catch (Exception exc) { ClsQuran.GmtdError(exc.Message, "Move downloaded file"); return; }
                     }
                     else { lmtdGetReciters(); }
 
@@ -292,8 +305,11 @@ namespace proQuran
             // An open language connection means a pack is installed, so the prompt asks for the
             // latest one.
             if (ClsQuran.GconnLang.State == ConnectionState.Open) { psMsg = "Download the latest Language Pack?"; }
-            if (MessageBox.Show(new Form() { TopMost = true }, psMsg, "Confirmation please", MessageBoxButtons.YesNo) == DialogResult.No)
-            { return; }
+            using (Form fmOwner = new Form() { TopMost = true })
+            {
+                if (MessageBox.Show(fmOwner, psMsg, "Confirmation please", MessageBoxButtons.YesNo) == DialogResult.No)
+                { return; }
+            }
 
             lmtdTryDownload(2, true, true);
         }

@@ -104,7 +104,8 @@ namespace proQuran {
 		} // private void lmtdSetTranslationVoices (ref CmdInfo d) {
 		string lmtdFindTable (string sTV, ref TableLookup d) {
 			// Looks at the table nodes under the current language; the name starts 3 characters
-			// after the first '.', so a node text like "1. Urdu" gives "Urdu".
+			// after the first '.', so a node text like "1.  Urdu" (as the nodes are built, with two
+			// spaces) gives "Urdu".
 			foreach (TreeNode tNd in tvDB.Nodes[0].Nodes[numLang].Nodes) {
 				d.sTblVc = tNd.Text.Substring(tNd.Text.IndexOf(".") + 3);
 				if (!d.sTblVc.StartsWith(sTV, StringComparison.OrdinalIgnoreCase) && 

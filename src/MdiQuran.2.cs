@@ -301,6 +301,9 @@ namespace proQuran
             if (!IQurDataRdr.Read())
             {
                 lmtdCloseIfOpen();
+                // A verse without a row has no note, as a value of 0 below.
+                nzVrs = 0;
+                btnNazool.Enabled = false;
                 return;
             }
 
@@ -754,9 +757,9 @@ namespace proQuran
                 // custom font is kept when the stock one is current.
                 if (fFntNm != "Microsoft Sans Serif") sb.Append(", [bmFntNmText] = \"" + fFntNm.Replace('"', '\'') + "\"");
                 if (sFntNm != "Microsoft Sans Serif") sb.Append(", [bmFntNmScnd] = \"" + sFntNm.Replace('"', '\'') + "\"");
-                sb.Append(", [bmFntSzText] = " + fFntSz.ToString());
-                sb.Append(", [bmFntSzScnd] = " + sFntSz.ToString());
-                sb.Append(", [bmFntSzArabic] = " + aFntSz.ToString());
+                sb.Append(", [bmFntSzText] = " + fFntSz.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                sb.Append(", [bmFntSzScnd] = " + sFntSz.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                sb.Append(", [bmFntSzArabic] = " + aFntSz.ToString(System.Globalization.CultureInfo.InvariantCulture));
                 sb.Append(", [bmDelay] = " + Convert.ToInt32(numAdvance.Value).ToString());
 
                 if (rdoArabic.Checked)
@@ -876,8 +879,9 @@ namespace proQuran
             bool bAdvance = false;
             bool bChapter = false;
             bool bTafseer = false;
-            string sTl1 = TL1;
-            string sTl2 = TL2;
+            // As lmtdSaveSettings stores them: the slot's tag, then the table.
+            string sTl1 = rdoEnglish.Tag?.ToString() + TL1;
+            string sTl2 = rdoUrdu.Tag?.ToString() + TL2;
             string sTbl = Tbl;
             string sQariName = "None";
             string sTxtFntNm = fFntNm;

@@ -186,7 +186,7 @@ namespace proQuran
                     // The font is stored in the slot being edited, and oFont/oSize take the same
                     // values so lmtdFont applies them immediately.
                     if (rdoEnglish.Checked) { fFntNm = fntN; fFntSz = dDlt; oFont = fFntNm; oSize = fFntSz; }
-                    else { sFntNm = fntN; sFntSz = dDlt; oFont = sFntNm; oSize = sFntSz; }
+                    else if (rdoUrdu.Checked) { sFntNm = fntN; sFntSz = dDlt; oFont = sFntNm; oSize = sFntSz; }
                     
                     return true;
                 }
@@ -204,7 +204,7 @@ namespace proQuran
                 // The font name has double quotes turned into single quotes rather than doubled,
                 // so the stored name can differ from the input.
                 sb.Append(" SET [langFntNm] = \"" + pFntNm.Replace('"', '\'') + "\"");
-                sb.Append(", [langFntSz] = " + pFntSz.ToString());
+                sb.Append(", [langFntSz] = " + pFntSz.ToString(System.Globalization.CultureInfo.InvariantCulture));
                 sb.Append(" WHERE ([langName] = \"" + sLang + "\");");
                 lmtdToLanguages(sb.ToString()); return rtnVlu;
             }
@@ -594,7 +594,8 @@ namespace proQuran
                 int iStx = 0;
                 int i_N = 0;
                 xSText = tLnAB;
-                for (int i = 0; i < xSText.Length; i++)
+                // A match on the first word (no space before it) starts at 0, so nothing is counted.
+                for (int i = 0; iSp > 0 && i < xSText.Length; i++)
                 {
                     char SpE = xSText[i];
                     iStx++;
@@ -626,7 +627,7 @@ namespace proQuran
                     {
                         inL++;
                         tLn = tLnAB.Substring(iStx + inL);
-                        tLn = tLn.Substring(0, tLn.IndexOf(' '));
+                        if (tLn.Contains(' ')) { tLn = tLn.Substring(0, tLn.IndexOf(' ')); }
                         inL += tLn.Length;
                     }
                 }

@@ -904,7 +904,7 @@ namespace proQuran
             {
                 // The marker file is created before Restart, so the next launch can tell it was
                 // restarted. A failure to create it does not stop the restart.
-                File.Create(ClsQuran.GsRestart);
+                File.Create(ClsQuran.GsRestart).Dispose();
             }
             catch
             {

@@ -1264,9 +1264,9 @@ namespace proQuran
 
                 Application.DoEvents();
             }
-            // The WHERE ayatID = true clause is kept as is. Each node from the chosen search
-            // result set is then marked as the last search.
-            ClsQuran.GmtdWriteDBQ(@"UPDATE [IndexAyat] SET [LastSearch] = false WHERE ([ayatID] = true);");
+            // The earlier last-search marks are cleared. Each node from the chosen search result
+            // set is then marked as the last search.
+            ClsQuran.GmtdWriteDBQ(@"UPDATE [IndexAyat] SET [LastSearch] = false WHERE ([LastSearch] = true);");
 
             foreach (TreeNode fndNode in tvDB.Nodes[0].Nodes[numSrch].Nodes)
             {

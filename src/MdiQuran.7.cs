@@ -911,9 +911,9 @@ namespace proQuran
             // Each option is preset to the opposite of the wanted state, and then its click
             // handler is called to toggle it. This leaves Friday recitation on, continue off,
             // auto-load off, and startup off.
-            reciteSurahAlKahf110OnFridaysToolStripMenuItem.Checked = true;
+            reciteSurahAlKahf110OnFridaysToolStripMenuItem.Checked = false;
             reciteSurahAlKahf110OnFridaysToolStripMenuItem_Click(sender, e);
-            continueFromWhereILeaveOffToolStripMenuItem.Checked = false;
+            continueFromWhereILeaveOffToolStripMenuItem.Checked = true;
             continueFromWhereILeaveOffToolStripMenuItem_Click(sender, e);
             autoLoadBookmarkToolStripMenuItem.Checked = true;
             autoLoadBookmarkToolStripMenuItem_Click(sender, e);

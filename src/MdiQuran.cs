@@ -617,7 +617,7 @@ namespace proQuran
 			}
 			else if (pJuz >= 12000)
 			{
-				cmdText = "SELECT [situationRemarks] FROM [IndexSituations] WHERE ([situationID] = 1);";
+				cmdText = "SELECT [situationRemarks] FROM [IndexSituations] WHERE ([situationID] = " + (pJuz - 12000) + ");";
 			}
 			else if (pJuz >= 11000)
 			{

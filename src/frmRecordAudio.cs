@@ -44,8 +44,9 @@ namespace proQuran
             {
                 proQuran.ClsQuran.media.PlayAudio(this.LsTmp, true);
             }
-            catch
+            catch (Exception exception)
             {
+                this.lblMsg.Text = exception.Message;
             }
             Cursor.Current = Cursors.Default;
         }

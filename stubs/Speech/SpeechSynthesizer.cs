@@ -53,7 +53,14 @@ namespace System.Speech.Synthesis
         Process espeak;
         bool disposed;
 
-        public SynthesizerState State { get; private set; }
+        SynthesizerState state;
+
+        // A disposed synthesizer throws, as the real one does.
+        public SynthesizerState State
+        {
+            get { if (disposed) throw new ObjectDisposedException(GetType().Name); return state; }
+            private set { state = value; }
+        }
         public event EventHandler<SpeakCompletedEventArgs> SpeakCompleted;
 
         public SpeechSynthesizer()
@@ -201,7 +208,7 @@ namespace System.Speech.Synthesis
                 while (!disposed && clock.Elapsed.TotalSeconds < seconds)
                 {
                     Thread.Sleep(20);
-                    if (State == SynthesizerState.Paused) clock.Stop(); else clock.Start();
+                    if (state == SynthesizerState.Paused) clock.Stop(); else clock.Start();
                 }
             }
         }

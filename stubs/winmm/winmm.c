@@ -48,6 +48,7 @@ int waveOutGetNumDevs(void) { return 1; }
 
 void keybd_event(uint8_t vk, uint8_t scan, uint32_t flags, int extra)
 {
+    if (flags & 2) return;                          /* KEYEVENTF_KEYUP: the step came with the key-down */
     if (vk == 0xAF && volume < 100) volume += 2;   /* VK_VOLUME_UP */
     if (vk == 0xAE && volume > 0) volume -= 2;     /* VK_VOLUME_DOWN */
 }

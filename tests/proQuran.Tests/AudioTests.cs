@@ -85,6 +85,12 @@ namespace proQuran.Tests
             ClsQuran.media.reader_Resume();
             Assert.Equal("Pause", btnRead.Text);
             Assert.True(Pump(() => btnRead.Text == "Read", 30000));
+
+            // After Stop the reader is gone: Pause and Resume leave the button as it is.
+            ClsQuran.media.reader_Stop();
+            ClsQuran.media.reader_Pause();
+            ClsQuran.media.reader_Resume();
+            Assert.Equal("Read", btnRead.Text);
         }
     }
 }

@@ -96,6 +96,41 @@ namespace proQuran.Tests
         }
 
         [Fact]
+        public void TheWebsitesCookiesGoBackWithTheNextRequests()
+        {
+            int port;
+            var free = new TcpListener(System.Net.IPAddress.Loopback, 0);
+            free.Start(); port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port; free.Stop();
+            var sent = new System.Collections.Generic.List<string>();
+            using (var site = new System.Net.HttpListener())
+            {
+                site.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                site.Start();
+                // Answers each request, a session and a language cookie first, then another language.
+                var answers = System.Threading.Tasks.Task.Run(() =>
+                {
+                    foreach (var cookies in new[] { new[] { "sid=abc; Path=/; HttpOnly", "lang=en" }, new[] { "lang=ur" }, new string[0] })
+                    {
+                        var ctx = site.GetContext();
+                        sent.Add(ctx.Request.Headers["Cookie"]);
+                        foreach (string c in cookies) ctx.Response.Headers.Add("Set-Cookie", c);
+                        ctx.Response.Close(new byte[] { 49 }, false);
+                    }
+                });
+                using (var wc = new CookieAwareWebClient())
+                {
+                    string url = "http://127.0.0.1:" + port + "/version.txt";
+                    Assert.Equal("1", wc.DownloadStringTaskAsync(url).Result);   // asynchronous
+                    Assert.Equal("1", wc.DownloadString(url));
+                    Assert.Equal("1", wc.DownloadString(url));
+                }
+                Assert.True(answers.Wait(10000));
+            }
+            // Name=value pairs joined by "; ", without attributes; a cookie set again replaces its old value.
+            Assert.Equal(new[] { null, "sid=abc; lang=en", "sid=abc; lang=ur" }, sent);
+        }
+
+        [Fact]
         public void LanguagePackIsFetchedIntoTheDataFolder()
         {
             ClsQuran.GconnLang.Close();

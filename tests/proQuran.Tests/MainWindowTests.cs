@@ -132,6 +132,15 @@ namespace proQuran.Tests
                 Get<TreeView>(f, "tvDB").SelectedNode = found[2];
                 Assert.Equal("114 : 1", Text(f, "txtGoto"));
 
+                // Searching within the last results, then within those of a later search only.
+                Get<TextBox>(f, "txtSearch").Text = "God";
+                Click(f, "btnLast_Click");
+                Assert.Equal(new object[] { "6223" }, Branch(f, 14).Nodes.Cast<TreeNode>().Select(n => n.Tag));
+                Search(f, "Merciful");
+                Get<TextBox>(f, "txtSearch").Text = "God";
+                Click(f, "btnLast_Click");
+                Assert.Equal(new object[] { "1" }, Branch(f, 14).Nodes.Cast<TreeNode>().Select(n => n.Tag));
+
                 // Whole words: "God" first, between brackets or before punctuation counts, "Merci" inside "Merciful"
                 // does not.
                 Get<CheckBox>(f, "chkWhole").Checked = true;
@@ -228,6 +237,15 @@ namespace proQuran.Tests
             using (var f = Start())
             {
                 var recite = Get<Button>(f, "btnRecite");
+                Click(f, "btnRecite_Click");
+                Assert.Equal("Pause", recite.Text);
+                // Pause holds it, and after a Stop a new recital pauses again.
+                Click(f, "btnRecite_Click");
+                Assert.Equal("Resume", recite.Text);
+                Click(f, "btnStop_Click");
+                Click(f, "btnRecite_Click");
+                Click(f, "btnRecite_Click");
+                Assert.Equal("Resume", recite.Text);
                 Click(f, "btnRecite_Click");
                 Assert.Equal("Pause", recite.Text);
                 var clock = Stopwatch.StartNew();

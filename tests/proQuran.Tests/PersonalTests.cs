@@ -82,6 +82,29 @@ namespace proQuran.Tests
                 Assert.Contains("Default settings loaded", Status(f));
                 Assert.StartsWith("In the name of God", M.Text(f, "txtText").Trim());
                 Assert.False(M.Get<bool>(f, "UsmaniScript"));
+                // The defaults recite Al-Kahf on Fridays and don't continue from the last verse.
+                Assert.True(M.Get<ToolStripMenuItem>(f, "reciteSurahAlKahf110OnFridaysToolStripMenuItem").Checked);
+                Assert.False(M.Get<ToolStripMenuItem>(f, "continueFromWhereILeaveOffToolStripMenuItem").Checked);
+                M.Click(f, "reciteSurahAlKahf110OnFridaysToolStripMenuItem_Click");   // off, so no later start recites it
+
+                // A font size of 11.5 (as the font dialog gives) is saved under a comma-decimal culture too.
+                var size = typeof(MdiQuran).GetField("fFntSz", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                object shown = size.GetValue(f);
+                var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                try
+                {
+                    size.SetValue(f, 11.5f);
+                    using (Dialogs.Answer(("OK", null)))   // an error box, if the save fails
+                        M.Click(f, "saveCurrentSettingsToolStripMenuItem_Click");
+                }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+                using (var r = ClsQuran.GmtdReadDBQ("SELECT [langFntSz] FROM [Languages] WHERE ([langName] = 'English');"))
+                {
+                    Assert.True(r.Read());
+                    Assert.InRange(Convert.ToDouble(r.GetValue(0)), 11, 12);   // the column holds whole sizes
+                }
+                size.SetValue(f, shown);
                 M.Click(f, "saveCurrentSettingsToolStripMenuItem_Click");
                 f.Close();
             }

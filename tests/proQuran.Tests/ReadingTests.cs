@@ -74,6 +74,8 @@ namespace proQuran.Tests
                 Assert.Equal("114 : 6", Text(f, "txtGoto"));
                 Select(f, Branch(f, 9).Nodes[0].Nodes[0]);   // a single verse
                 Assert.Equal("1 : 4", Text(f, "txtGoto"));
+                Select(f, Branch(f, 7).Nodes[1]);   // each situation its own remarks
+                Assert.StartsWith("With hardship comes ease.", Text(f, "rtbDesc"));
 
                 TreeNode name = Branch(f, 10).Nodes[2].Nodes[0];
                 Assert.Equal("1. Al-Kitab (The Book)", name.Text);

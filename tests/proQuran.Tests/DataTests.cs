@@ -74,7 +74,7 @@ namespace proQuran.Tests
         [Fact]
         public void SavedNoteReadsBackAndLocateFindsIt()
         {
-            // lmtdSetNote's and lmtdLoadNotes's statements (MdiQuran.2.cs) for verse 9.
+            // lmtdSetNote's and lmtdLoadNotes's statements (MdiQuran.NotesBookmarks.cs) for verse 9.
             Assert.Equal(1, ClsQuran.GmtdWriteUser("UPDATE [Notes] SET [ayatText] = \"Read with its tafseer.\" WHERE ([ayatID] = 9);"));
             Assert.Equal(1, ClsQuran.GmtdWriteUser("UPDATE [indexAyat] SET [Notes] = True WHERE ([ayatID] = 9);"));
             var rdr = ClsQuran.GmtdReadUser("SELECT [ayatText] FROM [Notes] WHERE ([ayatID] = 9);");
@@ -82,7 +82,7 @@ namespace proQuran.Tests
             Assert.Equal("Read with its tafseer.", rdr.GetValue(0));
             rdr.Close();
 
-            // Tools > Locate next and previous (MdiQuran.9.cs); verses 1 and 6231 have shipped notes.
+            // Tools > Locate next and previous (MdiQuran.SupplementsToolsMenus.cs); verses 1 and 6231 have shipped notes.
             ClsQuran.GdstRct.Tables.Clear();
             Assert.Equal(6236, ClsQuran.GmtdAdapterTrgt(6, "IndexAyat", "*", " ", "ORDER BY [ayatID];"));
             Assert.Equal(9, ClsQuran.GmtdLocate("IndexAyat", 6, " ", 1, true, true));

@@ -56,7 +56,7 @@ namespace proQuran.Tests
             return ClsQuran.GdstRct.Tables["Recitation"].Rows[0][1];
         }
 
-        // As the reciter box does on choosing "OnDemand" (MdiQuran.7.cs:30-35).
+        // As the reciter box does on choosing "OnDemand" (MdiQuran.Controls.cs:30-35).
         static void OpenOnDemand()
         {
             ClsQuran.GconnRct.Close();

@@ -158,13 +158,13 @@ namespace proQuran
                 return false;
             }
 
-            string d = "Not a valid DB selected!";
+            string sInvalid = "Not a valid DB selected!";
             if (pMxRows == 6236)
             {
                 IImpoDataRdr = ClsQuran.GmtdReadUser("SELECT COUNT(*) FROM [" + PsTbl + "];");
                 if (IImpoDataRdr == null)
                 {
-                    lmtdMesg(d, true, pLbl);
+                    lmtdMesg(sInvalid, true, pLbl);
                     return false;
                 }
             }
@@ -173,7 +173,7 @@ namespace proQuran
                 IImpoDataRdr = ClsQuran.GmtdReadImpo("SELECT COUNT(*) FROM [" + PsTbl + "];");
                 if (IImpoDataRdr == null)
                 {
-                    lmtdMesg(d, true, pLbl);
+                    lmtdMesg(sInvalid, true, pLbl);
                     return false;
                 }
             }
@@ -191,13 +191,13 @@ namespace proQuran
                 }
                 catch
                 {
-                    lmtdMesg(d, true, pLbl);
+                    lmtdMesg(sInvalid, true, pLbl);
                     return false;
                 }
             }
             else
             {
-                lmtdMesg(d, true, pLbl);
+                lmtdMesg(sInvalid, true, pLbl);
                 return false;
             }
 
@@ -596,11 +596,11 @@ namespace proQuran
         private void lmtdInsertMedia(string pSourceFile, string pTbl, string pFld, OleDbConnection pcConn, string pCond)
         {
             string sQuery = "UPDATE [" + pTbl + "] SET [" + pFld + "] = @fromFile " + pCond;
-            byte[] imageData = File.ReadAllBytes(pSourceFile);
+            byte[] bFile = File.ReadAllBytes(pSourceFile);
 
             using (OleDbCommand com = new OleDbCommand(sQuery, pcConn))
             {
-                com.Parameters.AddWithValue("@fromFile", imageData);
+                com.Parameters.AddWithValue("@fromFile", bFile);
                 int iRE = 0;
                 try
                 {
@@ -733,7 +733,7 @@ namespace proQuran
                     Application.DoEvents();
                     if (PiCounter >= PiRangeFrom)
                     {
-                        if (PiCounter > PiRangeTo || fm() == false)
+                        if (PiCounter > PiRangeTo || pmtdWriteVrs() == false)
                         {
                             break;
                         }
@@ -748,9 +748,9 @@ namespace proQuran
             return iRE != -1;
 
             // local methods
-            bool fm()
+            bool pmtdWriteVrs()
             {
-                iRE = ClsQuran.GmtdWriteUser(sCT + "\"" + fn() + "\" WHERE ([ayatID] = " + PiCounter.ToString() + ");");
+                iRE = ClsQuran.GmtdWriteUser(sCT + "\"" + pmtdTidyVrs() + "\" WHERE ([ayatID] = " + PiCounter.ToString() + ");");
                 if (iRE == -1)
                 {
                     lmtdMsg(ClsQuran.GsDBmsg);
@@ -759,7 +759,7 @@ namespace proQuran
                 return true;
             }
 
-            string fn()
+            string pmtdTidyVrs()
             {
                 sVrs = sVrs.Trim();
                 if (string.IsNullOrWhiteSpace(sVrs))
@@ -981,10 +981,9 @@ namespace proQuran
                 string sCmpr = Path.GetFileNameWithoutExtension(pFlNm).ToLower();
                 if (!sCmpr.StartsWith("rct_") && !sCmpr.StartsWith("voice_"))
                 {
-                    foreach (object obj in cbReciters.Items)
+                    foreach (string sRct in cbReciters.Items)
                     {
-                        string s = (string)obj;
-                        if (s.ToLower().Equals(sCmpr))
+                        if (sRct.ToLower().Equals(sCmpr))
                         {
                             if (iType == 2)
                             {
@@ -1126,17 +1125,17 @@ namespace proQuran
             int iC = 0;
             try
             {
-                qFiles = Directory.EnumerateFiles(PsFolderFrom, "*.mp3").Where((string d) =>
+                qFiles = Directory.EnumerateFiles(PsFolderFrom, "*.mp3").Where(sMP3 =>
                 {
-                    int f;
-                    return int.TryParse(Path.GetFileNameWithoutExtension(d), out f) && f > 1000 && f < 115000;
-                }).ToList<string>();
-                iC = qFiles.Count<string>();
+                    int iFl;
+                    return int.TryParse(Path.GetFileNameWithoutExtension(sMP3), out iFl) && iFl > 1000 && iFl < 115000;
+                }).ToList();
+                iC = qFiles.Count();
                 sFd = "  importable";
             }
             catch
             {
-                iC = Directory.GetFiles(PsFolderFrom, "*.mp3").Count<string>();
+                iC = Directory.GetFiles(PsFolderFrom, "*.mp3").Count();
             }
 
             lmtdMsg(iC.ToString() + sFd + " MP3 files found");
@@ -1167,7 +1166,7 @@ namespace proQuran
                 lmtdMsg("No Folder selected");
                 return;
             }
-            if (qFiles.Count<string>() < 1)
+            if (qFiles.Count() < 1)
             {
                 lmtdMsg("NO importable MP3s found!" + Environment.NewLine + "MP3 file names should be of the format:" + Environment.NewLine + "(ChapterVerse.mp3)   CCCVVV.mp3");
                 return;

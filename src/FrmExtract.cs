@@ -256,8 +256,8 @@ namespace proQuran{
 				if(GdstDev.Tables.Count > 0) GdstDev.Tables.Clear();
 				daMP3.Fill(GdstDev, PsTbl);
 				return GdstDev.Tables[PsTbl].Rows.Count;
-			}catch(Exception Ddddx){
-				lmtdMsg(Ddddx.Message);
+			}catch(Exception ex){
+				lmtdMsg(ex.Message);
 				return -1;
 			}
 		}
@@ -282,7 +282,7 @@ namespace proQuran{
 			if (lmtdValid(6236) == false) return;
 			// Slot k holds surahID and surahAyatID of the k-th IndexAyat row ordered by ayatID;
 			// slot 0 is unused. More than 6236 rows overflow the array and end as an error.
-			int[,] iCounter = new int[6237, 2];
+			int[,] iaChVr = new int[6237, 2];
 			//Store surahID and ayatSurahID into array;
 			string StrC = "SELECT [surahID], [surahAyatID] FROM [IndexAyat] ORDER BY [ayatID];";
 			if((IDevDataRdr = ClsQuran.GmtdReadDBQ(StrC)) == null){
@@ -296,8 +296,8 @@ namespace proQuran{
 			PiCounter = 0;
 			try {
 				while (IDevDataRdr.Read()) {
-					iCounter[++PiCounter, 0] = Convert.ToInt32(IDevDataRdr.GetValue(0));
-					iCounter[PiCounter, 1] = Convert.ToInt32(IDevDataRdr.GetValue(1));
+					iaChVr[++PiCounter, 0] = Convert.ToInt32(IDevDataRdr.GetValue(0));
+					iaChVr[PiCounter, 1] = Convert.ToInt32(IDevDataRdr.GetValue(1));
 				}
 			}catch(Exception er1){
 				ErrMsg = er1.Message;
@@ -313,7 +313,7 @@ namespace proQuran{
 			byte[] bFile = new byte[] { };
 			long iVals = 0;
 			int iS, iV, iC;
-			string Ps;
+			string sFl;
 			StrC = "WHERE ([ayatID] >= " + PiRangeFrom.ToString() + " And [ayatID] <= " + PiRangeTo.ToString() + ") ORDER BY [ayatID];";
 			// From here PiCounter counts written files, not index rows.
 			PiCounter = 0;
@@ -326,7 +326,7 @@ namespace proQuran{
 				for (int r = 0; r < iVals; r++) {
 					try {
 						DataRow aRow;
-						// Column 0 is used as the index into iCounter and column 1 as the audio
+						// Column 0 is used as the index into iaChVr and column 1 as the audio
 						// bytes. Rows with null or empty audio are not counted. A failing row is
 						// skipped.
 						aRow = GdstDev.Tables[0].Rows[r];
@@ -337,12 +337,12 @@ namespace proQuran{
 							// Adding 1000 and dropping the first digit zero-pads to three digits:
 							// surah 2, verse 7 gives "002007.mp3". This holds only for values
 							// 0..999.
-							iS = 1000 + iCounter[iC, 0];
-							Ps = iS.ToString().Substring(1);
-							iV = 1000 + iCounter[iC, 1];
-							Ps = Ps + iV.ToString().Substring(1);
-							Ps = PsFolderTo + "\\" + Ps + ".mp3";
-							File.WriteAllBytes(Ps, bFile);
+							iS = 1000 + iaChVr[iC, 0];
+							sFl = iS.ToString().Substring(1);
+							iV = 1000 + iaChVr[iC, 1];
+							sFl = sFl + iV.ToString().Substring(1);
+							sFl = PsFolderTo + "\\" + sFl + ".mp3";
+							File.WriteAllBytes(sFl, bFile);
 							PiCounter += 1;
 							lblProgress.Text = PiCounter.ToString();
 							Application.DoEvents();

@@ -60,8 +60,8 @@ namespace proQuran {
 			lmtdCloseIfOpen();
 			if ((IQurRootRdr = ClsQuran.GmtdReadDBQ(qry)) == null) { pmtdDef(); return; }
 			while (IQurRootRdr.Read()) {
-				qry = (IQurRootRdr.GetValue(0) ?? string.Empty).ToString();
-				if (!string.IsNullOrWhiteSpace(qry)) { lstRoots.Items.Add(qry); }
+				string sRoot = (IQurRootRdr.GetValue(0) ?? string.Empty).ToString();
+				if (!string.IsNullOrWhiteSpace(sRoot)) { lstRoots.Items.Add(sRoot); }
 			} // while (IQurRootRdr.Read()) {
 			lmtdCloseIfOpen();
 			// FindString returns -1 when there is no match, and setting -1 clears the selection.

@@ -153,18 +153,18 @@ namespace proQuran
 		private string lmtdAbjad(string pSel)
         {
 			if (string.IsNullOrWhiteSpace(pSel)) { return string.Empty; } pSel += " ";
-			int iWrd = 0, iChr = 0, iDia = 0, iNum = 0; string sNo = string.Empty, sTmp; bool bSpc = false; StringBuilder sbr;
+			int iWrd = 0, iChr = 0, iDia = 0, iNum = 0; string sUsd = string.Empty, sTmp; bool bSpc = false; StringBuilder sbr;
 			for (int i = 0; i < pSel.Length; i++)
             {
                 sTmp = pSel.Substring(i, 1);
 				if (string.IsNullOrWhiteSpace(sTmp)) { if (bSpc) { iWrd += 1; bSpc = false; } }
 				else
 				{
-					int iVal = Array.IndexOf(ArbLtrs, sTmp);
-					if (iVal != -1)
+					int iLtr = Array.IndexOf(ArbLtrs, sTmp);
+					if (iLtr != -1)
 					{
-						iChr += 1; bSpc = true; if (!sNo.Contains(sTmp)) { sNo = sNo + sTmp + " "; }
-						iNum += ArbVlus[iVal]; if (sTmp.Equals("ٱ") || sTmp.Equals("إ") || sTmp.Equals("أ") || sTmp.Equals("آ")) { iDia += 1; }
+						iChr += 1; bSpc = true; if (!sUsd.Contains(sTmp)) { sUsd = sUsd + sTmp + " "; }
+						iNum += ArbVlus[iLtr]; if (sTmp.Equals("ٱ") || sTmp.Equals("إ") || sTmp.Equals("أ") || sTmp.Equals("آ")) { iDia += 1; }
 					}
 					else if (DiaLtr.Contains(sTmp)) { iDia += 1; }
 				}
@@ -177,15 +177,15 @@ namespace proQuran
 			if (iWrd > 1)
 			{
 				StringBuilder sbNo = new StringBuilder();
-				for (int i = 0; i < ArbLtrs.Length; i++) { if (!sNo.Contains(ArbLtrs[i])) { sbNo.Append(ArbLtrs[i] + " "); } }
+				for (int i = 0; i < ArbLtrs.Length; i++) { if (!sUsd.Contains(ArbLtrs[i])) { sbNo.Append(ArbLtrs[i] + " "); } }
 				StringBuilder sbHz = new StringBuilder(Environment.NewLine);
-				if (sNo.Contains("ء") || sNo.Contains("ؤ") || sNo.Contains("ئ")) { sbHz.AppendLine("NOTE: Alif (ا) is counted in place of Hamza (ء) as well"); }
+				if (sUsd.Contains("ء") || sUsd.Contains("ؤ") || sUsd.Contains("ئ")) { sbHz.AppendLine("NOTE: Alif (ا) is counted in place of Hamza (ء) as well"); }
 				// Both lists are folded into one canonical letter per form before the difference
 				// is taken. Because the hamza forms map to alif, the note above is printed.
-				sNo = lmtdCleanUp(": ", sNo); sbNo = new StringBuilder(lmtdCleanUp(sNo, sbNo.ToString()));
+				sUsd = lmtdCleanUp(": ", sUsd); sbNo = new StringBuilder(lmtdCleanUp(sUsd, sbNo.ToString()));
 				// Each letter is followed by one space, so the length divided by 2 gives the
 				// letter count. Example: "ب ت " has length 4, which gives 2.
-				sbr.AppendLine((sNo.Length / 2).ToString() + " (unique) alphabets used (in order of appearance) : " + sNo);
+				sbr.AppendLine((sUsd.Length / 2).ToString() + " (unique) alphabets used (in order of appearance) : " + sUsd);
 				sbr.AppendLine((sbNo.Length / 2).ToString() + " alphabets Not used : " + (sbNo == null ? null : sbNo.ToString()));
 				sbr.Append(sbHz);
 			}

@@ -186,7 +186,7 @@ namespace proQuran
 				// Each letter is followed by one space, so the length divided by 2 gives the
 				// letter count. Example: "ب ت " has length 4, which gives 2.
 				sbr.AppendLine((sUsd.Length / 2).ToString() + " (unique) alphabets used (in order of appearance) : " + sUsd);
-				sbr.AppendLine((sbNo.Length / 2).ToString() + " alphabets Not used : " + (sbNo == null ? null : sbNo.ToString()));
+				sbr.AppendLine((sbNo.Length / 2).ToString() + " alphabets Not used : " + sbNo.ToString());
 				sbr.Append(sbHz);
 			}
 			if (UsmaniScript) { sbr.AppendLine("Mushāf : Usmani (Amīrī)"); }

@@ -114,9 +114,9 @@ namespace proQuran
             lmtdCloseIfOpen();
             // The benefits text is read from the updates database first and from dbQ only when
             // that fails. See lmtdFromUpdates.
-            var sbPlay = "SELECT * FROM [Benefits] WHERE ([surahID] = " + pCh + ");";
+            var sQry = "SELECT * FROM [Benefits] WHERE ([surahID] = " + pCh + ");";
 
-            if (!lmtdFromUpdates(sbPlay))
+            if (!lmtdFromUpdates(sQry))
             {
                 return;
             }
@@ -133,22 +133,22 @@ namespace proQuran
                 {
                     // Columns 1, 2 and 3 hold the physical, spiritual and other benefits. A blank
                     // column drops both its heading and its text.
-                    if (!string.IsNullOrWhiteSpace(sbPlay = (((IQurDataRdr.GetValue(1)) ?? string.Empty).ToString())))
+                    if (!string.IsNullOrWhiteSpace(sQry = (((IQurDataRdr.GetValue(1)) ?? string.Empty).ToString())))
                     {
                         lmtdDescText("Physical benefits:" + Environment.NewLine, true);
-                        lmtdDescText(sbPlay + Environment.NewLine, true);
+                        lmtdDescText(sQry + Environment.NewLine, true);
                     }
 
-                    if (!string.IsNullOrWhiteSpace(sbPlay = (((IQurDataRdr.GetValue(2)) ?? string.Empty).ToString())))
+                    if (!string.IsNullOrWhiteSpace(sQry = (((IQurDataRdr.GetValue(2)) ?? string.Empty).ToString())))
                     {
                         lmtdDescText("Spiritual benefits:" + Environment.NewLine, true);
-                        lmtdDescText(sbPlay + Environment.NewLine, true);
+                        lmtdDescText(sQry + Environment.NewLine, true);
                     }
 
-                    if (!string.IsNullOrWhiteSpace(sbPlay = (((IQurDataRdr.GetValue(3)) ?? string.Empty).ToString())))
+                    if (!string.IsNullOrWhiteSpace(sQry = (((IQurDataRdr.GetValue(3)) ?? string.Empty).ToString())))
                     {
                         lmtdDescText("Other benefits:" + Environment.NewLine, true);
-                        lmtdDescText(sbPlay + Environment.NewLine, true);
+                        lmtdDescText(sQry + Environment.NewLine, true);
                     }
                 }
             }
@@ -329,12 +329,12 @@ namespace proQuran
             // queries hadithNum 10005.
             var iAn = notQHD ? pHno : pHno + 10000;
 
-            var sbPlay = "SELECT [hadithTxt] FROM [Hadith] WHERE ([hadithNum] = " +
+            var sQry = "SELECT [hadithTxt] FROM [Hadith] WHERE ([hadithNum] = " +
                          iAn + ");";
 
             // Hadith text is read from the updates database first and from dbQ only when that
             // fails.
-            if (!lmtdFromUpdates(sbPlay))
+            if (!lmtdFromUpdates(sQry))
             {
                 return string.Empty;
             }
@@ -347,13 +347,13 @@ namespace proQuran
 
             // Numbers of 10000 and above are shown without the offset and with a "q" mark. For
             // example, 10005 is shown as "5q.", and 42 is shown as "42.".
-            var sbPrAhadith = (iAn < 10000 ? iAn + ".  " : (iAn - 10000) + "q.  ")
+            var sPrAhadith = (iAn < 10000 ? iAn + ".  " : (iAn - 10000) + "q.  ")
                               + (((IQurDataRdr.GetValue(0) ?? string.Empty).ToString()))
                               + Environment.NewLine + Environment.NewLine;
 
             lmtdCloseIfOpen();
 
-            return sbPrAhadith;
+            return sPrAhadith;
         }//private: lmtdAhadith();
 
         /// <summary>
@@ -1105,34 +1105,34 @@ namespace proQuran
 
             sCxTxt = string.Empty;
             sCxSel = string.Empty;
-            var sBuilder = string.Empty;
+            var sTxt = string.Empty;
 
-            // Only rtbDesc (0) and txtText (2) can be printed. With iRtbTx 1, sBuilder stays empty
+            // Only rtbDesc (0) and txtText (2) can be printed. With iRtbTx 1, sTxt stays empty
             // and the "no text" message is shown.
             if (iRtbTx.Equals(0))
             {
                 if (pFullTxt)
                 {
-                    sBuilder = rtbDesc.Text.Length > 0 ? rtbDesc.Text.Trim() : string.Empty;
+                    sTxt = rtbDesc.Text.Length > 0 ? rtbDesc.Text.Trim() : string.Empty;
                 }
                 else
                 {
-                    sBuilder = rtbDesc.SelectedText.Length > 0 ? rtbDesc.SelectedText.Trim() : string.Empty;
+                    sTxt = rtbDesc.SelectedText.Length > 0 ? rtbDesc.SelectedText.Trim() : string.Empty;
                 }
             }
             else if (iRtbTx.Equals(2))
             {
                 if (pFullTxt)
                 {
-                    sBuilder = txtText.Text.Length > 0 ? txtText.Text.Trim() : string.Empty;
+                    sTxt = txtText.Text.Length > 0 ? txtText.Text.Trim() : string.Empty;
                 }
                 else
                 {
-                    sBuilder = txtText.SelectedText.Length > 0 ? txtText.SelectedText.Trim() : string.Empty;
+                    sTxt = txtText.SelectedText.Length > 0 ? txtText.SelectedText.Trim() : string.Empty;
                 }
             }
 
-            if (string.IsNullOrWhiteSpace(sBuilder))
+            if (string.IsNullOrWhiteSpace(sTxt))
             {
                 if (pFullTxt)
                 {
@@ -1150,7 +1150,7 @@ namespace proQuran
             {
                 if (iRtbTx.Equals(0))
                 {
-                    ClsPrint.ToPrint(sBuilder, rtbDesc.Font.FontFamily, rtbDesc.Font.Size, rtbDesc.Font.Style, rtbDesc.ForeColor);
+                    ClsPrint.ToPrint(sTxt, rtbDesc.Font.FontFamily, rtbDesc.Font.Size, rtbDesc.Font.Style, rtbDesc.ForeColor);
                 }
                 else
                 {
@@ -1162,7 +1162,7 @@ namespace proQuran
                         foreColor = Color.Black;
                     }
 
-                    ClsPrint.ToPrint(sBuilder, txtText.Font.FontFamily
+                    ClsPrint.ToPrint(sTxt, txtText.Font.FontFamily
                         , txtText.Font.Size, txtText.Font.Style, foreColor);
                 }
 

@@ -1043,23 +1043,23 @@ namespace proQuran
         {
             // bgTclr is the fallback colour when reset is requested or the table is neither TL1
             // nor TL2.
-            var pDfltClr = bgTclr;// txtText background colour
+            var bgClr = bgTclr;// txtText background colour
             if (!pReset)
             {
                 if (Tbl.Equals(TL1))
                 {
-                    pDfltClr = bgT1clr;
+                    bgClr = bgT1clr;
                 }
                 else if (Tbl.Equals(TL2))
                 {
-                    pDfltClr = bgT2clr;
+                    bgClr = bgT2clr;
                 }
             }
 
             // BackColor is assigned only on a change, which avoids a needless repaint.
-            if (txtText.BackColor != pDfltClr)
+            if (txtText.BackColor != bgClr)
             {
-                txtText.BackColor = pDfltClr;
+                txtText.BackColor = bgClr;
             }
         }
 

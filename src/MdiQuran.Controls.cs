@@ -621,7 +621,7 @@ namespace proQuran
             // ptMid plus the label's left edge splits the chapter part from the Juz part of the
             // label. Within each part, the midpoint decides between the start and the end of the
             // range.
-            int paraY = ptMid + lblChapter.Left;
+            int paraX = ptMid + lblChapter.Left;
 
             bool lbWasChecked = false;
             if (chkChapter.Enabled)
@@ -632,11 +632,11 @@ namespace proQuran
                 chkChapter.Checked = false;
             }
 
-            if (piX < paraY)
+            if (piX < paraX)
             {// double clicked on chapter part
                 lmtdChapterRange(ClsQuran.isCh);
-                paraY -= (ptMid / 2);
-                if (piX > paraY) lmtdGoto(VrsChEnd.ToString());
+                paraX -= (ptMid / 2);
+                if (piX > paraX) lmtdGoto(VrsChEnd.ToString());
                 else lmtdGoto(VrsChStart.ToString());
             }
             else
@@ -653,8 +653,8 @@ namespace proQuran
                     if (piIn < 1 || piIn > 30) return;
 
                     lmtdParaRange(piIn);
-                    paraY += ((lblChapter.Width - ptMid) / 2);
-                    if (piX > paraY) lmtdGoto(JuzEnd.ToString());
+                    paraX += ((lblChapter.Width - ptMid) / 2);
+                    if (piX > paraX) lmtdGoto(JuzEnd.ToString());
                     else lmtdGoto(JuzStart.ToString());
                 }
                 catch { }

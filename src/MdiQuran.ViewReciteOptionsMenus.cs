@@ -397,13 +397,13 @@ namespace proQuran
             // chapter-wise. If the Tag cannot be converted, the current fromVrs is used.
             if (tvDB.SelectedNode.Parent != null && tvDB.SelectedNode.Parent.Name == "Node16Surah")
             {
-                int j = fromVrs;
-                try { j = Convert.ToInt32(tvDB.SelectedNode.Tag); }
+                int iVrs = fromVrs;
+                try { iVrs = Convert.ToInt32(tvDB.SelectedNode.Tag); }
                 catch { }
-                lmtdGoto(j.ToString()); chkChapter.Checked = true; btnRecite_Click(sender, e);
+                lmtdGoto(iVrs.ToString()); chkChapter.Checked = true; btnRecite_Click(sender, e);
                 // Unchecking chkChapter can change toVrs, so its value is saved first and put back
                 // afterwards. The range already chosen for the recitation is kept.
-                j = toVrs; chkChapter.Checked = false; toVrs = j;
+                iVrs = toVrs; chkChapter.Checked = false; toVrs = iVrs;
                 return;
             }
             {
@@ -459,11 +459,11 @@ namespace proQuran
             // MyRecitations data folder if none is saved. A path that doesn't exist is ignored.
             if (string.IsNullOrWhiteSpace(ClsQuran.GsFolder))
             {
-                string s = ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "Use", false);
-                if (string.IsNullOrWhiteSpace(s))
-                    s = Path.Combine(ClsQuran.GsDataPath, "MyRecitations");                
-                if (Directory.Exists(s))
-                    foldBrowse.SelectedPath = s;
+                string lsFolder = ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "Use", false);
+                if (string.IsNullOrWhiteSpace(lsFolder))
+                    lsFolder = Path.Combine(ClsQuran.GsDataPath, "MyRecitations");                
+                if (Directory.Exists(lsFolder))
+                    foldBrowse.SelectedPath = lsFolder;
             }
             else if (Directory.Exists(ClsQuran.GsFolder))
                 foldBrowse.SelectedPath = ClsQuran.GsFolder;

@@ -383,14 +383,14 @@ namespace proQuran
                         pSwrd = pSwrd.Substring(0, pSwrd.IndexOf('﴿') - 1);
                         pSwrd = pSwrd.Trim();
                     }
-                    string str = pSwrd;
+                    string lsVerse = pSwrd;
                     if (pSwrd.Contains(' '))
                         pSwrd = pSwrd.Substring(pSwrd.LastIndexOf(' '));
                     // If the last token has no Arabic letter, the word before it is taken instead.
                     // If there is no earlier space, the verse gets a placeholder row.
                     if (!ArbLtrs.Any(pSwrd.Contains))
                     {
-                        pSwrd = str.Substring(0, str.Length - pSwrd.Length);
+                        pSwrd = lsVerse.Substring(0, lsVerse.Length - pSwrd.Length);
                         if (pSwrd.Contains(' '))
                             pSwrd = pSwrd.Substring(pSwrd.LastIndexOf(' '));
                         else

@@ -304,10 +304,9 @@ namespace proQuran
                     // Arabic letter. Tokens such as verse numbers or marks are skipped in the same
                     // way. So "a b ٣" counts 2 words when a and b are Arabic.
                     pSwrd += " ";
-                    string[] sw1 = new string[0];
-                    sw1 = pSwrd.Split();
-                    for (int i = 0; i < sw1.Length; i++)
-                        if (ArbLtrs.Any(sw1[i].Contains))
+                    string[] saWords = pSwrd.Split();
+                    for (int i = 0; i < saWords.Length; i++)
+                        if (ArbLtrs.Any(saWords[i].Contains))
                             pWrd++;
                     tvDB.Nodes[0].Nodes[numSrch].Nodes.Add(iRow + 1 + ". " + pWrd);
                     tvDB.Nodes[0].Nodes[numSrch].Nodes[iRow].Tag = iRow + iVrFrom;

@@ -244,8 +244,7 @@ namespace proQuran
                 {
                     chkAdvance.Checked = false;
                     // Events are pumped after unchecking advance so its handlers finish first.
-                    // chkRecite is disabled while it is cleared and then enabled again; that
-                    // toggle is kept as it is.
+                    // chkRecite is disabled while it is cleared and then enabled again.
                     Application.DoEvents();
                     chkRecite.Enabled = false;
                     chkRecite.Checked = false;
@@ -421,7 +420,6 @@ namespace proQuran
                 return;
             }
             btnStop_Click(sender, e); Application.DoEvents();
-            // This branch condition is kept as written.
             if(biLingual || biEnglish) lmtdRecite(isVrs,false);
             else lmtdBiLingual(isVrs,false);
         }

@@ -19,9 +19,9 @@ namespace proQuran
 		{
 			Cursor.Current = Cursors.WaitCursor;
 			lmtdCloseIfOpen();
-			string text = "SELECT [ayatNum] FROM [IndexHadith] ORDER BY [ayatNum];";
+			string cmdText = "SELECT [ayatNum] FROM [IndexHadith] ORDER BY [ayatNum];";
 			// Duplicate verse numbers are skipped, so each verse appears once in LlHadith.
-			if (!lmtdFromUpdates(text))
+			if (!lmtdFromUpdates(cmdText))
 			{
 				return;
 			}
@@ -30,10 +30,10 @@ namespace proQuran
 			{
 				while (IQurDataRdr.Read())
 				{
-					int num = Convert.ToInt32(IQurDataRdr.GetValue(0));
-					if (!LlHadith.Contains(num))
+					int iVrs = Convert.ToInt32(IQurDataRdr.GetValue(0));
+					if (!LlHadith.Contains(iVrs))
 					{
-						LlHadith.Add(num);
+						LlHadith.Add(iVrs);
 					}
 				}
 				lmtdCloseIfOpen();
@@ -274,35 +274,35 @@ namespace proQuran
 				}
 			};
 			StringBuilder stringBuilder = new StringBuilder();
-			int num = ClsQuran.isAy;
+			int iAyFrom = ClsQuran.isAy;
 			if (chkChapter.Checked)
 			{
 				pvCh = ClsQuran.isCh;
 				pvAy = ClsQuran.isAy;
 				lmtdChapterRange(ClsQuran.isCh);
-				num = VrsChEnd - VrsChStart;
+				iAyFrom = VrsChEnd - VrsChStart;
 				// If the chapter has fewer verses than the page size (capped at 9), the page
 				// starts at verse 1 so the whole short chapter shows; otherwise it starts at the
 				// current verse. For example, a chapter with ayat IDs 1 to 7 gives 6, which is
 				// below a page size of 10 capped to 9, so the page starts at 1.
-				num = ((num >= ((ClsQuran.GiRRvlu > 9) ? 9 : ClsQuran.GiRRvlu)) ? ClsQuran.isAy : 1);
-				StartFromVrs = num;
+				iAyFrom = ((iAyFrom >= ((ClsQuran.GiRRvlu > 9) ? 9 : ClsQuran.GiRRvlu)) ? ClsQuran.isAy : 1);
+				StartFromVrs = iAyFrom;
 				stringBuilder.Append("SELECT [" + LsTbl + "].* FROM ");
 				stringBuilder.Append("[IndexAyat] INNER JOIN [" + LsTbl + "] ON [IndexAyat].[ayatID] = [" + LsTbl + "].[ayatID] ");
 				stringBuilder.Append("WHERE (([IndexAyat].[surahID] = " + ClsQuran.isCh + ") ");
-				stringBuilder.Append("And ([IndexAyat].[surahAyatID] >= " + num);
+				stringBuilder.Append("And ([IndexAyat].[surahAyatID] >= " + iAyFrom);
 				// The upper bound is exclusive, so a page holds at most GiRRvlu verses starting at
-				// num.
-				stringBuilder.Append(" And [IndexAyat].[surahAyatID] < " + (num + ClsQuran.GiRRvlu) + ")) ");
+				// iAyFrom.
+				stringBuilder.Append(" And [IndexAyat].[surahAyatID] < " + (iAyFrom + ClsQuran.GiRRvlu) + ")) ");
 				stringBuilder.Append("ORDER BY [IndexAyat].[ayatID];");
 			}
 			else
 			{
 				stringBuilder.Append("SELECT * FROM [" + LsTbl + "] WHERE ([ayatID] = " + isVrs + ");");
 			}
-			// num2 counts verse numbers as rows are read. After the loop it is one past the last
+			// iAy counts verse numbers as rows are read. After the loop it is one past the last
 			// verse shown, which is why it is decremented again at the end.
-			int num2 = num;
+			int iAy = iAyFrom;
 			if (pArabic)
 			{
 				if ((IQurDataRdr = ClsQuran.GmtdReadDBQ(stringBuilder.ToString())) == null)
@@ -314,7 +314,7 @@ namespace proQuran
 				string text = string.Empty;
 				while (IQurDataRdr.Read())
 				{
-					num2++;
+					iAy++;
 					try
 					{
 						// Column 2 is the verse text that the checksum validates. Column 1,
@@ -392,7 +392,7 @@ namespace proQuran
 				{
 					if (chkChapter.Checked)
 					{
-						stringBuilder.Append(ClsQuran.isCh + ":" + num2);
+						stringBuilder.Append(ClsQuran.isCh + ":" + iAy);
 						isVrs++;
 					}
 					else
@@ -417,7 +417,7 @@ namespace proQuran
 					{
 						stringBuilder.Append(Environment.NewLine);
 					}
-					num2++;
+					iAy++;
 				}
 				txtText.Text = stringBuilder.ToString();
 				if (string.IsNullOrWhiteSpace(txtText.Text))
@@ -436,7 +436,7 @@ namespace proQuran
 			{
 				// Leaves the current verse at the last verse on the page, so the next page or
 				// recitation continues from there.
-				ClsQuran.isAy = (num2 -= 1);
+				ClsQuran.isAy = (iAy -= 1);
 				isVrs--;
 				// With sync on, recitation stops at the chapter's end; otherwise it may run to the
 				// last verse of the Qur'an.
@@ -540,13 +540,13 @@ namespace proQuran
 			{
 				lmtdDescText(string.Empty, pNotes: false);
 			}
-			string text = "Ayat  " + isVrs + "  of  6236" + Environment.NewLine + Environment.NewLine;
-			string text2 = "Tafseer";
+			string sDesc = "Ayat  " + isVrs + "  of  6236" + Environment.NewLine + Environment.NewLine;
+			string sTbl = "Tafseer";
 			if (chkTafseer.Checked)
 			{
-				text2 = "Transliteration";
+				sTbl = "Transliteration";
 			}
-			string cmdText = "SELECT * FROM [" + text2 + "] WHERE ([ayatID] = " + pAy + ");";
+			string cmdText = "SELECT * FROM [" + sTbl + "] WHERE ([ayatID] = " + pAy + ");";
 			if ((IQurDataRdr = ClsQuran.GmtdReadDBQ(cmdText)) == null)
 			{
 				return;
@@ -571,16 +571,16 @@ namespace proQuran
 				}
 				if (lmtdCheckhash(cmdText, num, isVrs))
 				{
-					text += cmdText;
+					sDesc += cmdText;
 				}
 				else
 				{
-					text += " ? ";
+					sDesc += " ? ";
 					ClsQuran.GmtdMSmessage(string.Empty, tsslStatus, pSignQuote: false, pSignAnyway: true);
 				}
 			}
 			lmtdCloseIfOpen();
-			lmtdDescText(text + Environment.NewLine, pNotes: true);
+			lmtdDescText(sDesc + Environment.NewLine, pNotes: true);
 			Cursor.Current = Cursors.Default;
 		}
 

@@ -685,12 +685,12 @@ namespace proQuran
 				lmtdCloseIfOpen();
 				return;
 			}
-			int num = 1;
-			int num2 = 1;
+			int iCh = 1;
+			int iAy = 1;
 			try
 			{
-				num = Convert.ToInt32(IQurDataRdr.GetValue(1));
-				num2 = Convert.ToInt32(IQurDataRdr.GetValue(2));
+				iCh = Convert.ToInt32(IQurDataRdr.GetValue(1));
+				iAy = Convert.ToInt32(IQurDataRdr.GetValue(2));
 				lmtdCloseIfOpen();
 			}
 			catch
@@ -698,11 +698,11 @@ namespace proQuran
 				lmtdCloseIfOpen();
 				return;
 			}
-			lblBMnew.Text = num + " : " + num2;
+			lblBMnew.Text = iCh + " : " + iAy;
 			// Adding 1000 and dropping the first digit pads to three digits. For example, chapter
 			// 2, verse 5 gives "002005.mp3".
-			sFN = (num + 1000).ToString().Substring(1);
-			sFN += (num2 + 1000).ToString().Substring(1);
+			sFN = (iCh + 1000).ToString().Substring(1);
+			sFN += (iAy + 1000).ToString().Substring(1);
 			sFN += ".mp3";
 			if (ClsQuran.GbMedia)
 			{
@@ -711,17 +711,17 @@ namespace proQuran
 					btnStop_Click(null, null);
 					return;
 				}
-				bool flag = false;
+				bool bNoAudio = false;
 				try
 				{
-					DataRow dataRow = ClsQuran.GdstRct.Tables["Recitation"].Rows[0];
-					if (dataRow[1] == DBNull.Value)
+					DataRow dr = ClsQuran.GdstRct.Tables["Recitation"].Rows[0];
+					if (dr[1] == DBNull.Value)
 					{
-						flag = true;
+						bNoAudio = true;
 					}
 					else
 					{
-						byteArray = (byte[])dataRow[1];
+						byteArray = (byte[])dr[1];
 					}
 				}
 				catch
@@ -731,7 +731,7 @@ namespace proQuran
 				}
 				// No stored audio: without download permission, try the next reciter or stop. With
 				// permission, fetch this verse on demand.
-				if (flag)
+				if (bNoAudio)
 				{
 					if (!pbDown)
 					{
@@ -960,8 +960,8 @@ namespace proQuran
 			}
 			try
 			{
-				DataRow dataRow = ClsQuran.GdstRct.Tables["Recitation"].Rows[0];
-				byteArray = (byte[])dataRow[1];
+				DataRow dr = ClsQuran.GdstRct.Tables["Recitation"].Rows[0];
+				byteArray = (byte[])dr[1];
 				if (byteArray.Length != 0)
 				{
 					if (pOwn)
@@ -1001,7 +1001,7 @@ namespace proQuran
 			btnRecite.Text = "Recite";
 			// With no chosen translation, the recite menu is refreshed to find one. If reading is
 			// unavailable, the sequence continues without speech.
-			string text = biDefaultTrans;
+			string sTbl = biDefaultTrans;
 			if (string.IsNullOrWhiteSpace(biDefaultTrans))
 			{
 				reciteToolStripMenuItem_DropDownOpened(null, null);
@@ -1011,9 +1011,9 @@ namespace proQuran
 					lmtdAfterAudio();
 					return;
 				}
-				text = Tbl;
+				sTbl = Tbl;
 			}
-			StringBuilder stringBuilder = new StringBuilder("SELECT * FROM [" + text + "] WHERE ([ayatID] = " + pVrs + ");");
+			StringBuilder stringBuilder = new StringBuilder("SELECT * FROM [" + sTbl + "] WHERE ([ayatID] = " + pVrs + ");");
 			if (!lmtdFromLanguages(stringBuilder.ToString()))
 			{
 				chkLoop.Checked = false;
@@ -1024,8 +1024,8 @@ namespace proQuran
 			LlTt = DateTime.Now;
 			if (IQurDataRdr.Read())
 			{
-				string text2;
-				if (string.IsNullOrWhiteSpace(text2 = (IQurDataRdr.GetValue(1) ?? string.Empty).ToString()))
+				string sTxt;
+				if (string.IsNullOrWhiteSpace(sTxt = (IQurDataRdr.GetValue(1) ?? string.Empty).ToString()))
 				{
 					lmtdCloseIfOpen();
 					chkLoop.Checked = false;
@@ -1037,11 +1037,11 @@ namespace proQuran
 				Application.DoEvents();
 				if (string.IsNullOrWhiteSpace(biDefaultVoice))
 				{
-					ClsQuran.media.reader_Speak(text2, biCulture, btnRead, false);
+					ClsQuran.media.reader_Speak(sTxt, biCulture, btnRead, false);
 				}
 				else
 				{
-					ClsQuran.media.reader_Speak(text2, biDefaultVoice, btnRead, false);
+					ClsQuran.media.reader_Speak(sTxt, biDefaultVoice, btnRead, false);
 				}
 			}
 			lmtdCloseIfOpen();

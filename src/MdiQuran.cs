@@ -1185,16 +1185,16 @@ namespace proQuran
 			maxHD = lmtdLastHadith("SELECT MAX([hadithNum]) FROM [Hadith] WHERE ([hadithNum] < 10000);", 0);
 			maxQHD = lmtdLastHadith("SELECT MAX([hadithNum]) FROM [Hadith] WHERE ([hadithNum] > 10000);", 10000);
 			LangScan d = new LangScan { LsLang = new List<string>() };
-			string text = "SELECT [langName] FROM [Languages] ORDER BY [langName];";
-			if ((IQurDataRdr = ClsQuran.GmtdReadDBQ(text)) != null)
+			string cmdText = "SELECT [langName] FROM [Languages] ORDER BY [langName];";
+			if ((IQurDataRdr = ClsQuran.GmtdReadDBQ(cmdText)) != null)
 			{
 				lmtdReadLanguages(ref d);
 			}
-			if ((IQurDataRdr = ClsQuran.GmtdReadLang(text)) != null)
+			if ((IQurDataRdr = ClsQuran.GmtdReadLang(cmdText)) != null)
 			{
 				lmtdReadLanguages(ref d);
 			}
-			if ((IQurDataRdr = ClsQuran.GmtdReadUser(text)) != null)
+			if ((IQurDataRdr = ClsQuran.GmtdReadUser(cmdText)) != null)
 			{
 				lmtdReadLanguages(ref d);
 			}
@@ -1210,13 +1210,13 @@ namespace proQuran
 			ClsQuran.GfFrmPT = new FrmTimes(this, new ToolStripMenuItem(), TopMost);
 			lmtdGetReciters();
 			lmtdRunAtStartup(true);
-			if (int.TryParse(ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "MaxV", false), out int num) && num > 1 && num < 287)
+			if (int.TryParse(ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "MaxV", false), out int iVlu) && iVlu > 1 && iVlu < 287)
 			{
-				ClsQuran.GiRRvlu = num;
+				ClsQuran.GiRRvlu = iVlu;
 			}
-			if (int.TryParse(ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "HD", false), out num) && num > -4 && num < 3)
+			if (int.TryParse(ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "HD", false), out iVlu) && iVlu > -4 && iVlu < 3)
 			{
-				ClsQuran.GiAdjust = num;
+				ClsQuran.GiAdjust = iVlu;
 			}
 			lmtdHijriAdjust(true);
 			// The settings check the language radios, whose handlers show the verse.
@@ -1225,14 +1225,14 @@ namespace proQuran
 				lmtdLang();
 			}
 			lmtdDefBMs(false);
-			int.TryParse(ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "Contd", false), out num);
-			continueFromWhereILeaveOffToolStripMenuItem.Checked = num > 0;
-			text = ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "BM", false);
+			int.TryParse(ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "Contd", false), out iVlu);
+			continueFromWhereILeaveOffToolStripMenuItem.Checked = iVlu > 0;
+			string sAutoBM = ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "BM", false);
 			autoLoadBookmarkToolStripMenuItem.Checked = false;
 			foreach (TreeNode treeNode in tvDB.Nodes[0].Nodes[numBM].Nodes)
 			{
 				string sBm = treeNode.Text.Substring(treeNode.Text.IndexOf(' ')).Trim();
-				if (sBm.Substring(0, sBm.LastIndexOf(' ')).Trim().Equals(text))
+				if (sBm.Substring(0, sBm.LastIndexOf(' ')).Trim().Equals(sAutoBM))
 				{
 					autoLoadBookmarkToolStripMenuItem.Checked = true;
 					tvDB.SelectedNode = treeNode;
@@ -1249,10 +1249,10 @@ namespace proQuran
 			{
 				lmtdAotd(false);
 			}
-			else if (num > 0)
+			else if (iVlu > 0)
 			{
 				lmtdAotd(false);
-				lmtdGoto(num.ToString());
+				lmtdGoto(iVlu.ToString());
 			}
 			else
 			{
@@ -1344,13 +1344,13 @@ namespace proQuran
 				{
 					TreeNode treeNode = tvDB.Nodes[0].Nodes[list.Item1].Nodes.Add(IQurDataRdr.GetValue(0) + ". " + IQurDataRdr.GetValue(1));
 					treeNode.Tag = list.Item5 + Convert.ToInt32(IQurDataRdr.GetValue(0));
-					string text = "Surah " + IQurDataRdr.GetValue(3) + " Ayat " + IQurDataRdr.GetValue(4);
+					string sFrom = "Surah " + IQurDataRdr.GetValue(3) + " Ayat " + IQurDataRdr.GetValue(4);
 					if (IQurDataRdr.GetValue(2).Equals(IQurDataRdr.GetValue(5)))
 					{
-						treeNode.Nodes.Add(text).Tag = Convert.ToInt32(IQurDataRdr.GetValue(2));
+						treeNode.Nodes.Add(sFrom).Tag = Convert.ToInt32(IQurDataRdr.GetValue(2));
 						continue;
 					}
-					treeNode.Nodes.Add("From " + text).Tag = Convert.ToInt32(IQurDataRdr.GetValue(2));
+					treeNode.Nodes.Add("From " + sFrom).Tag = Convert.ToInt32(IQurDataRdr.GetValue(2));
 					treeNode.Nodes.Add("To Surah " + IQurDataRdr.GetValue(6) + " Ayat " + IQurDataRdr.GetValue(7)).Tag = Convert.ToInt32(IQurDataRdr.GetValue(5));
 				}
 				lmtdCloseIfOpen();
@@ -1521,21 +1521,21 @@ namespace proQuran
 				}
 				return;
 			}
-			string[] array = ClsQuran.GmtdReadLog(psCod, pKey, false).Split(',');
-			if (array.Length != 5)
+			string[] saCord = ClsQuran.GmtdReadLog(psCod, pKey, false).Split(',');
+			if (saCord.Length != 5)
 			{
 				return;
 			}
 			try
 			{
-				if (Convert.ToBoolean(array[4]))
+				if (Convert.ToBoolean(saCord[4]))
 				{
 					WindowState = FormWindowState.Maximized;
 				}
 				else
 				{
 					WindowState = FormWindowState.Normal;
-					Bounds = new Rectangle(Convert.ToInt32(array[0]), Convert.ToInt32(array[1]), Convert.ToInt32(array[2]), Convert.ToInt32(array[3]));
+					Bounds = new Rectangle(Convert.ToInt32(saCord[0]), Convert.ToInt32(saCord[1]), Convert.ToInt32(saCord[2]), Convert.ToInt32(saCord[3]));
 				}
 			}
 			catch
@@ -1566,8 +1566,8 @@ namespace proQuran
 			{
 				while (IQurDataRdr.Read())
 				{
-					int num = Convert.ToInt32(IQurDataRdr.GetValue(1));
-					tvDB.Nodes[0].Nodes[numBM].Nodes.Add(tvDB.Nodes[0].Nodes[numBM].Nodes.Count + 1 + ". " + IQurDataRdr.GetValue(0) + " (" + num + ")").Tag = num;
+					int iVrs = Convert.ToInt32(IQurDataRdr.GetValue(1));
+					tvDB.Nodes[0].Nodes[numBM].Nodes.Add(tvDB.Nodes[0].Nodes[numBM].Nodes.Count + 1 + ". " + IQurDataRdr.GetValue(0) + " (" + iVrs + ")").Tag = iVrs;
 				}
 				lmtdCloseIfOpen();
 			}
@@ -1585,9 +1585,9 @@ namespace proQuran
 			}
 			while (IQurDataRdr.Read())
 			{
-				int num = Convert.ToInt32(IQurDataRdr.GetValue(0));
-				LlFavr.Add(num);
-				tvDB.Nodes[0].Nodes[numFav].Nodes.Add(LlFavr.Count + ".  Surah " + IQurDataRdr.GetValue(1) + " Ayat " + IQurDataRdr.GetValue(2)).Tag = num;
+				int iVrs = Convert.ToInt32(IQurDataRdr.GetValue(0));
+				LlFavr.Add(iVrs);
+				tvDB.Nodes[0].Nodes[numFav].Nodes.Add(LlFavr.Count + ".  Surah " + IQurDataRdr.GetValue(1) + " Ayat " + IQurDataRdr.GetValue(2)).Tag = iVrs;
 			}
 			lmtdCloseIfOpen();
 		}
@@ -1598,22 +1598,22 @@ namespace proQuran
 		/// </summary>
 		private void lmtdGetReciters()
 		{
-			string[] array = { "dbquran", "dbupdts", "dblang", "dbuser" };
+			string[] saCore = { "dbquran", "dbupdts", "dblang", "dbuser" };
 			foreach (string path in Directory.GetFiles(ClsQuran.GsDataPath))
 			{
-				string text = Path.GetExtension(path).ToLower();
-				if (!text.Equals(".mdb") && !text.Equals(".accdb"))
+				string sExt = Path.GetExtension(path).ToLower();
+				if (!sExt.Equals(".mdb") && !sExt.Equals(".accdb"))
 				{
 					continue;
 				}
-				text = Path.GetFileNameWithoutExtension(path);
-				if (text.EndsWith(".mdb"))
+				string sName = Path.GetFileNameWithoutExtension(path);
+				if (sName.EndsWith(".mdb"))
 				{
-					text = text.Substring(0, text.LastIndexOf("."));
+					sName = sName.Substring(0, sName.LastIndexOf("."));
 				}
-				if (!array.Contains(text.ToLower()) && !text.ToLower().Contains("voice_") && !cmbReciter.Items.Contains(text))
+				if (!saCore.Contains(sName.ToLower()) && !sName.ToLower().Contains("voice_") && !cmbReciter.Items.Contains(sName))
 				{
-					cmbReciter.Items.Add(text);
+					cmbReciter.Items.Add(sName);
 				}
 			}
 		}
@@ -1694,9 +1694,9 @@ namespace proQuran
 				{
 					if (pRead)
 					{
-						string text = (registryKey.GetValue(Application.ProductName) ?? string.Empty).ToString();
-						inRegistry = !string.IsNullOrWhiteSpace(text);
-						inMinimized = text.EndsWith(" -m");
+						string sCmd = (registryKey.GetValue(Application.ProductName) ?? string.Empty).ToString();
+						inRegistry = !string.IsNullOrWhiteSpace(sCmd);
+						inMinimized = sCmd.EndsWith(" -m");
 					}
 					else if (inRegistry)
 					{
@@ -1747,14 +1747,14 @@ namespace proQuran
 		/// </summary>
 		private bool lmtdFriday(bool pRecite)
 		{
-			int.TryParse(ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "KF", false), out int num);
-			reciteSurahAlKahf110OnFridaysToolStripMenuItem.Checked = num > 0;
-			if (!pRecite || num < 1 || DateTime.Today.DayOfWeek != DayOfWeek.Friday)
+			int.TryParse(ClsQuran.GmtdReadLog(ClsQuran.GsOptfn, "KF", false), out int iKfVrs);
+			reciteSurahAlKahf110OnFridaysToolStripMenuItem.Checked = iKfVrs > 0;
+			if (!pRecite || iKfVrs < 1 || DateTime.Today.DayOfWeek != DayOfWeek.Friday)
 			{
 				return false;
 			}
 			LiRepeatFrom = lmtdLocateVerse(18, 1);
-			LiRepeatTo = lmtdLocateVerse(18, num);
+			LiRepeatTo = lmtdLocateVerse(18, iKfVrs);
 			LiRepeatTimes = 1;
 			lmtdRepeat();
 			return true;

@@ -1109,8 +1109,8 @@ namespace proQuran
                 rdoArabic.Checked = true;
             }
 
-            if ((decimal)iSettingsDelay >= numAdvance.Minimum && (decimal)iSettingsDelay <= numAdvance.Maximum)
-                numAdvance.Value = (decimal)iSettingsDelay;
+            if (iSettingsDelay >= numAdvance.Minimum && iSettingsDelay <= numAdvance.Maximum)
+                numAdvance.Value = iSettingsDelay;
 
             // The tag is set to the stored type and the click handler applies it.
             btnES.Tag = iScriptType;
@@ -1209,7 +1209,7 @@ namespace proQuran
             string sQry;
             sQry = "SELECT [langCulture] FROM [Languages] WHERE ([langName] = \"" + (pLang ?? string.Empty).Replace("\"", "\"\"") + "\");";
 
-            IQurDataRdr = ClsQuran.GmtdReadDBQ(sQry.ToString());
+            IQurDataRdr = ClsQuran.GmtdReadDBQ(sQry);
 
             if (IQurDataRdr != null && pmtdGetIt())
             {
@@ -1219,7 +1219,7 @@ namespace proQuran
 
             //else
             lmtdCloseIfOpen();
-            IQurDataRdr = ClsQuran.GmtdReadLang(sQry.ToString());
+            IQurDataRdr = ClsQuran.GmtdReadLang(sQry);
 
             if (IQurDataRdr != null && pmtdGetIt())
             {
@@ -1229,7 +1229,7 @@ namespace proQuran
 
             //else
             lmtdCloseIfOpen();
-            IQurDataRdr = ClsQuran.GmtdReadUser(sQry.ToString());
+            IQurDataRdr = ClsQuran.GmtdReadUser(sQry);
 
             if (IQurDataRdr != null && pmtdGetIt())
             {

@@ -81,8 +81,8 @@ namespace proQuran
         #region All L ==> l
         /// <summary>
         /// Finds a voice table for pLng. It first tries the part before '#' as a "Voice_" file in
-        /// .mdb or .accdb form, then falls back to dk on the full name and then on the part before
-        /// '#'. bTblV records whether pLng is a table.
+        /// .mdb or .accdb form, then falls back to lmtdFindTable on the full name and then on the
+        /// part before '#'. bTblV records whether pLng is a table.
         /// </summary>
         private string lmtdSimilarLang(string pLng)
         {
@@ -103,9 +103,9 @@ namespace proQuran
 
             // sTblVc is overwritten here, so the '#' prefix computed above is only kept when its
             // file exists.
-            if (!string.IsNullOrWhiteSpace(sTblVc = dk(pLng))) { return sTblVc; }
+            if (!string.IsNullOrWhiteSpace(sTblVc = lmtdFindTable(pLng))) { return sTblVc; }
             if (pLng.Contains('#'))
-            { if (!string.IsNullOrWhiteSpace(sTblVc = dk(pLng.Substring(0, pLng.IndexOf('#'))))) { return sTblVc; } }
+            { if (!string.IsNullOrWhiteSpace(sTblVc = lmtdFindTable(pLng.Substring(0, pLng.IndexOf('#'))))) { return sTblVc; } }
             return string.Empty;
         }
         /// <summary>

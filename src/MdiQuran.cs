@@ -1650,7 +1650,7 @@ namespace proQuran
 			return lmtdLangTableExists(ref d);
 		}
 
-		private string dk(string pLng)
+		private string lmtdFindTable(string pLng)
 		{
 			TableLookup d = new TableLookup { bTblV = bTblV };
 			return lmtdFindTable(pLng, ref d);

@@ -145,60 +145,60 @@ namespace proQuran
             this.numRec.BeginInit();
             base.SuspendLayout();
             this.btnClose.DialogResult = DialogResult.Cancel;
-            this.btnClose.Location = new Point(0x162, 0x31);
+            this.btnClose.Location = new Point(354, 49);
             this.btnClose.Name = "btnClose";
-            this.btnClose.Size = new Size(0x4b, 0x17);
+            this.btnClose.Size = new Size(75, 23);
             this.btnClose.TabIndex = 4;
             this.btnClose.Text = "&Close";
             this.btnClose.UseVisualStyleBackColor = true;
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
             this.btnSave.Enabled = false;
-            this.btnSave.Location = new Point(240, 0x31);
+            this.btnSave.Location = new Point(240, 49);
             this.btnSave.Name = "btnSave";
-            this.btnSave.Size = new Size(0x6c, 0x17);
+            this.btnSave.Size = new Size(108, 23);
             this.btnSave.TabIndex = 3;
             this.btnSave.Text = "&Save Audio";
             this.btnSave.UseVisualStyleBackColor = true;
             this.btnSave.Click += new EventHandler(this.btnSave_Click);
-            this.btnRecord.Location = new Point(12, 0x31);
+            this.btnRecord.Location = new Point(12, 49);
             this.btnRecord.Name = "btnRecord";
-            this.btnRecord.Size = new Size(0x6c, 0x17);
+            this.btnRecord.Size = new Size(108, 23);
             this.btnRecord.TabIndex = 1;
             this.btnRecord.Text = "Start &Recording";
             this.btnRecord.UseVisualStyleBackColor = true;
             this.btnRecord.Click += new EventHandler(this.btnRecord_Click);
             this.btnPlay.Enabled = false;
-            this.btnPlay.Location = new Point(0x7e, 0x31);
+            this.btnPlay.Location = new Point(126, 49);
             this.btnPlay.Name = "btnPlay";
-            this.btnPlay.Size = new Size(0x6c, 0x17);
+            this.btnPlay.Size = new Size(108, 23);
             this.btnPlay.TabIndex = 2;
             this.btnPlay.Text = "&Playback";
             this.btnPlay.UseVisualStyleBackColor = true;
             this.btnPlay.Click += new EventHandler(this.btnPlay_Click);
             this.lblMsg.Location = new Point(12, 9);
             this.lblMsg.Name = "lblMsg";
-            this.lblMsg.Size = new Size(0x1a0, 0x25);
+            this.lblMsg.Size = new Size(416, 37);
             this.lblMsg.TabIndex = 5;
             this.lblMsg.Text = "Waiting...";
             this.grpRec.Controls.Add(this.chkRec);
             this.grpRec.Controls.Add(this.numRec);
             this.grpRec.Controls.Add(this.label1);
-            this.grpRec.Location = new Point(15, 0x4e);
+            this.grpRec.Location = new Point(15, 78);
             this.grpRec.Name = "grpRec";
-            this.grpRec.Size = new Size(0x19d, 0x22);
+            this.grpRec.Size = new Size(413, 34);
             this.grpRec.TabIndex = 6;
             this.grpRec.TabStop = false;
             this.chkRec.AutoSize = true;
             this.chkRec.CheckAlign = ContentAlignment.MiddleRight;
             this.chkRec.Checked = true;
             this.chkRec.CheckState = CheckState.Checked;
-            this.chkRec.Location = new Point(0x149, 10);
+            this.chkRec.Location = new Point(329, 10);
             this.chkRec.Name = "chkRec";
-            this.chkRec.Size = new Size(0x47, 0x11);
+            this.chkRec.Size = new Size(71, 17);
             this.chkRec.TabIndex = 6;
             this.chkRec.Text = "minutes   ";
             this.chkRec.UseVisualStyleBackColor = true;
-            this.numRec.Location = new Point(0x112, 9);
+            this.numRec.Location = new Point(274, 9);
             int[] bits = new int[4];
             bits[0] = 15;
             this.numRec.Maximum = new decimal(bits);
@@ -206,7 +206,7 @@ namespace proQuran
             numArray2[0] = 1;
             this.numRec.Minimum = new decimal(numArray2);
             this.numRec.Name = "numRec";
-            this.numRec.Size = new Size(0x31, 20);
+            this.numRec.Size = new Size(49, 20);
             this.numRec.TabIndex = 5;
             this.numRec.TextAlign = HorizontalAlignment.Center;
             int[] numArray3 = new int[4];
@@ -216,14 +216,14 @@ namespace proQuran
             this.label1.AutoSize = true;
             this.label1.Location = new Point(6, 11);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(0x106, 13);
+            this.label1.Size = new Size(262, 13);
             this.label1.TabIndex = 0;
             this.label1.Text = "If left unattended Recording to stop automatically after";
             this.timerRec.Tick += new EventHandler(this.timerRec_Tick);
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.CancelButton = this.btnClose;
-            base.ClientSize = new Size(440, 0x75);
+            base.ClientSize = new Size(440, 117);
             base.Controls.Add(this.grpRec);
             base.Controls.Add(this.lblMsg);
             base.Controls.Add(this.btnPlay);
@@ -248,7 +248,7 @@ namespace proQuran
         {
             // Minutes to milliseconds: 3 gives 3 * 1000 * 60 = 180000. The spinner's 1 to 15 range
             // caps this at 900000, well inside int.
-            int num = ((int)Math.Round(this.numRec.Value)) * 0x3e8;
+            int num = ((int)Math.Round(this.numRec.Value)) * 1000;
             num *= 60;
             this.timerRec.Interval = num;
         }
@@ -256,7 +256,7 @@ namespace proQuran
         {
             // Adding 1000 and dropping the first character zero-pads to three digits, so chapter
             // 2, verse 7 gives "002007". This holds only for values from 0 to 999.
-            return ((proQuran.ClsQuran.isCh + 0x3e8).ToString().Substring(1) + (proQuran.ClsQuran.isAy + 0x3e8).ToString().Substring(1));
+            return ((proQuran.ClsQuran.isCh + 1000).ToString().Substring(1) + (proQuran.ClsQuran.isAy + 1000).ToString().Substring(1));
         }
         private void numRec_ValueChanged(object sender, EventArgs e)
         {

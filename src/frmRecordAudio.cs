@@ -81,24 +81,24 @@ namespace proQuran
         }
         private void btnSave_Click(object sender, EventArgs e)
         {
-            string str2 = Path.Combine(proQuran.ClsQuran.GsDataPath, "MyRecitations");
+            string sDir = Path.Combine(proQuran.ClsQuran.GsDataPath, "MyRecitations");
             if (Directory.Exists(proQuran.ClsQuran.GsFolder))
             {
-                str2 = proQuran.ClsQuran.GsFolder;
+                sDir = proQuran.ClsQuran.GsFolder;
             }
-            string str = proQuran.ClsQuran.GmtdSaveFile(this.LsStt + ".wav", "Wav Files (*.wav)|*.wav|All Files (*.*)|*.*", str2);
-            if (!string.IsNullOrWhiteSpace(str))
+            string sFile = proQuran.ClsQuran.GmtdSaveFile(this.LsStt + ".wav", "Wav Files (*.wav)|*.wav|All Files (*.*)|*.*", sDir);
+            if (!string.IsNullOrWhiteSpace(sFile))
             {
-                if (Path.GetExtension(str).ToLower() != ".wav")
+                if (Path.GetExtension(sFile).ToLower() != ".wav")
                 {
-                    str = str + ".wav";
+                    sFile = sFile + ".wav";
                 }
                 try
                 {
-                    File.Copy(this.LsTmp, str, true);
-                    this.lblMsg.Text = "Audio saved:  " + str;
+                    File.Copy(this.LsTmp, sFile, true);
+                    this.lblMsg.Text = "Audio saved:  " + sFile;
                     // The folder is remembered only after a successful copy.
-                    proQuran.ClsQuran.GsFolder = Path.GetDirectoryName(str);
+                    proQuran.ClsQuran.GsFolder = Path.GetDirectoryName(sFile);
                 }
                 catch (Exception exception)
                 {
@@ -242,9 +242,9 @@ namespace proQuran
         {
             // Minutes to milliseconds: 3 gives 3 * 1000 * 60 = 180000. The spinner's 1 to 15 range
             // caps this at 900000, well inside int.
-            int num = ((int)Math.Round(this.numRec.Value)) * 1000;
-            num *= 60;
-            this.timerRec.Interval = num;
+            int iMs = ((int)Math.Round(this.numRec.Value)) * 1000;
+            iMs *= 60;
+            this.timerRec.Interval = iMs;
         }
         private string lmtdWavNm()
         {

@@ -229,12 +229,12 @@ namespace proQuran
 
         // _________________________________________________________________________________________________
         // PLAY
-        bool PlayMediaFile(bool sAs)
+        bool PlayMediaFile(bool bNotify)
         {
             if (isOpen)
             {
                 string cmd = "Play " + mediaName;
-                if (sAs)
+                if (bNotify)
                 {
                     // With "notify", MCI posts MM_MCINOTIFY to notifyForm's window when playback
                     // ends, so that form must stay alive until then.

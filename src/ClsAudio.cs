@@ -247,7 +247,7 @@ namespace proQuran
                 }
                 try
                 {
-                    // notifyForm must not be null here, or reading Handle throws outside the try.
+                    // A null notifyForm throws on reading Handle, and the catch then returns false.
                     mciSendString(cmd, null, 0, notifyForm.Handle);
                     return true;
                 }
